@@ -1,0 +1,1142 @@
+internal partial class Module1 {
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool IsInDllMain()
+        {
+            int result;
+            if (__native_dllmain_reason == uint.MaxValue)
+            {
+                result = 0;
+            }
+            else
+            {
+                result = 1;
+            }
+            return (byte)result != 0;
+        }
+        
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool IsInProcessAttach()
+        {
+            return ((byte)((__native_dllmain_reason == 1u) ? 1 : 0)) != 0;
+        }
+        
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool IsInProcessDetach()
+        {
+            return ((byte)((__native_dllmain_reason == 0u) ? 1 : 0)) != 0;
+        }
+
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool IsInVcclrit()
+        {
+            int result;
+            if (__native_vcclrit_reason == uint.MaxValue)
+            {
+                result = 0;
+            }
+            else
+            {
+                result = 1;
+            }
+            return (byte)result != 0;
+        }
+        
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool CanInitializeManagedCode()
+        {
+            int inDllMain;
+            if (__native_dllmain_reason == uint.MaxValue)
+            {
+                inDllMain = 0;
+            }
+            else
+            {
+                inDllMain = 1;
+            }
+            if ((inDllMain == 0))
+            {
+                return true;
+            }
+            int inVcclrit;
+            if (__native_vcclrit_reason == uint.MaxValue)
+            {
+                inVcclrit = 0;
+            }
+            else
+            {
+                inVcclrit = 1;
+            }
+            if ((inVcclrit != 0))
+            {
+                return true;
+            }
+            int result;
+            if (((((byte)((__native_dllmain_reason == 1u) ? 1 : 0)) == 0)
+                        && ((byte)((__native_dllmain_reason == 0u) ? 1 : 0)) == 0))
+            {
+                result = 1;
+            }
+            else
+            {
+                result = 0;
+            }
+            return (byte)result != 0;
+        }
+        
+        unsafe internal static int KeepAliveCallback(void* cookie)
+        {
+            System.GC.KeepAlive(int.MaxValue);
+            return 0;
+        }
+        
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool NeedsNativeInitialization()
+        {
+            int result;
+            if ((bcd() && ! (ub))
+                        || (bce() && ! (ud)
+                        && ((int)(__native_startup_state) == 0)))
+            {
+                result = 1;
+            }
+            else
+            {
+                result = 0;
+            }
+            return (byte)result != 0;
+        }
+        
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool GetInitFlag()
+        {
+            return uc;
+        }
+        
+        internal static void ResetRetryCount()
+        {
+            RetryCount = 0;
+        }
+        
+        internal static void ResetExitCode()
+        {
+            ExitCode = 0;
+        }
+        
+        internal static void ResetRunning()
+        {
+            IsRunning = false;
+        }
+        internal static void ResetLastState()
+        {
+            LastState = default(b.Progress.State);
+        }
+        
+        internal static void ResetNextState()
+        {
+            NextState = default(b.Progress.State);
+        }
+        
+        internal static void ResetInitialState()
+        {
+            InitialState = default(b.Progress.State);
+        }
+        
+        internal static void ResetCurrentState()
+        {
+            CurrentState = default(b.Progress.State);
+        }
+
+        internal unsafe static void InitializeDefaultDomain(b.LanguageSupport* languageSupport)
+        {
+            NativeSlot* slot = ((NativeSlot*) languageSupport);
+            SetSlotMessage(slot, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+            bch();
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static void RegisterUnloadEvents(b.LanguageSupport* languageSupport)
+        {
+            NativeSlot* slot = ((NativeSlot*) languageSupport);
+            SetSlotMessage(slot, "The C++ module failed to load during registration for the unload events.\n");
+            bxk(new System.EventHandler(OnDomainUnload));
+        }
+        
+        internal static void InvokeAppExitCallback()
+        {
+            _app_exit_callback();
+        }
+
+        unsafe internal static int NativeExitCallback(void* cookie)
+        {
+            _exit_callback();
+            ub = false;
+            if (um)
+            {
+                _cexit();
+                __native_startup_state = default(__enative_startup_state);
+                um = false;
+            }
+            ud = false;
+            return 0;
+        }
+
+        [System.Runtime.ConstrainedExecution.PrePrepareMethodAttribute()]
+        [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
+        internal static void OnDomainUnload(object source, System.EventArgs arguments)
+        {
+            if (((RetryCount != 0)
+                        && (System.Threading.Interlocked.Exchange(ref ExitCode, 1) == 0)))
+            {
+                bool isLastReference = (System.Threading.Interlocked.Decrement(ref ue) == 0);
+                _app_exit_callback();
+                if (isLastReference)
+                {
+                    bcy();
+                }
+            }
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
+        unsafe internal static void CleanupAfterFailure(b.LanguageSupport* languageSupport, System.Exception innerException)
+        {
+            try
+            {
+                bool isLastReference = (((System.Threading.Interlocked.Decrement(ref ue) == 0)
+                            ? 1 : 0) != 0);
+                InvokeAppExitCallback();
+                if (isLastReference)
+                {
+                    bcy();
+                }
+            }
+            catch (System.Exception cleanupException)
+            {
+                bxj(innerException, cleanupException);
+            }
+        }
+
+        [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static void InitializeModule(b.LanguageSupport* languageSupport)
+        {
+            bool incremented = false;
+            System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
+            try
+            {
+                NativeSlot* slot = ((NativeSlot*) languageSupport);
+                SetSlotMessage(slot, "The C++ module failed to load.\n");
+                System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
+                try
+                {
+                }
+                finally
+                {
+                    System.Threading.Interlocked.Increment(ref ue);
+                    incremented = true;
+                }
+                bcv(languageSupport);
+            }
+            catch (System.Exception failure)
+            {
+                if (incremented)
+                {
+                    CleanupAfterFailure(languageSupport, failure);
+                }
+                bxh(GetSlotMessage(((NativeSlot*) languageSupport)), failure);
+            }
+        }
+
+        unsafe internal static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* languageSupport)
+        {
+            AllocateSlot(((NativeSlot*) languageSupport));
+            return languageSupport;
+        }
+        
+        unsafe internal static void DestructLanguageSupport(b.LanguageSupport* languageSupport)
+        {
+            FreeSlot(((NativeSlot*) languageSupport));
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static NativeSlot* AllocateSlot(NativeSlot* slot)
+        {
+            System.IntPtr handle = ((System.IntPtr) (System.Runtime.InteropServices.GCHandle.Alloc(((object) (null)))));
+            *((int*) (slot)) = handle.ToInt32();
+            return slot;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static void FreeSlot(NativeSlot* slot)
+        {
+            System.IntPtr pointer = new System.IntPtr(*((int*) (slot)));
+            System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle) (pointer));
+            handle.Free();
+            *((int*) (slot)) = 0;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static NativeSlot* SetSlotMessage(NativeSlot* slot, string message)
+        {
+            System.IntPtr pointer = new System.IntPtr(*((int*) (slot)));
+            System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle) (pointer));
+            handle.Target = message;
+            return slot;
+        }
+
+        unsafe internal static string GetSlotMessage(NativeSlot* slot)
+        {
+            System.IntPtr pointer = new System.IntPtr(*((int*) (slot)));
+            System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle) (pointer));
+            return ((string) (handle.Target));
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static System.ValueType GetFiberHandle()
+        {
+            if (FiberPointer != null)
+            {
+                System.IntPtr pointer = new System.IntPtr(((void*) (FiberPointer)));
+                return ((System.ValueType) (System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer)));
+            }
+            return null;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static void SetFiberObject(object value)
+        {
+            FiberPointer = 0;
+            bdk(value);
+        }
+        
+        [System.Diagnostics.DebuggerStepThrough()]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool HasLock()
+        {
+            int result;
+            if (bdl() == null)
+            {
+                result = 0;
+            }
+            else
+            {
+                result = 1;
+            }
+            return (byte)result != 0;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static void AcquireLockReference()
+        {
+            if ((!HasLock()))
+            {
+                object lockObject = new object();
+                FiberPointer = 0;
+                bdk(lockObject);
+                FiberId = 0;
+            }
+            FiberId = (FiberId + 1);
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        internal static void ReleaseLockReference()
+        {
+            FiberId = (FiberId - 1);
+            if ((FiberId == 0))
+            {
+                bdm();
+            }
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        internal static void EnterLock()
+        {
+            System.Threading.Monitor.Enter(bdl());
+        }
+        
+        [System.Diagnostics.DebuggerStepThrough()]
+        internal static void ExitLock()
+        {
+            System.Threading.Monitor.Exit(bdl());
+        }
+        
+        [System.Diagnostics.DebuggerStepThrough()]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool TryEnterLock()
+        {
+            bool result = false;
+            if (HasLock())
+            {
+                System.Threading.Monitor.Enter(bdl());
+                result = true;
+            }
+            return result;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool TryExitLock()
+        {
+            bool result = false;
+            if (HasLock())
+            {
+                System.Threading.Monitor.Exit(bdl());
+                result = true;
+            }
+            return result;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        internal static bool EnsureLock()
+        {
+            AcquireLockReference();
+            return HasLock();
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        internal static void DecrementLockReference()
+        {
+            FiberId = (FiberId - 1);
+            if ((FiberId == 0))
+            {
+                bdm();
+            }
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static int _initatexit_m()
+        {
+            bool expected = true;
+            int result = 0;
+            if (EnsureLock() == expected)
+            {
+                System.IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
+                ur = ((delegate *<void>*) (_encode_pointer(buffer.ToPointer())));
+                us = ur;
+                uq = 32u;
+                result = 1;
+            }
+            return result;
+        }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static int _initatexit_app_domain()
+        {
+            bool expected = true;
+            if (EnsureLock() == expected)
+            {
+                System.IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
+                __onexitbegin_app_domain = ((delegate *<void>*) (_encode_pointer(buffer.ToPointer())));
+                __onexitend_app_domain = __onexitbegin_app_domain;
+                __exit_list_size_app_domain = 32u;
+            }
+            return 1;
+        }
+        
+        [System.Diagnostics.DebuggerStepThrough()]
+        internal static System.ModuleHandle GetThisModuleHandle()
+        {
+            return typeof(b.ThisModule).Module.ModuleHandle;
+        }
+        
+        [System.Diagnostics.DebuggerStepThrough()]
+        unsafe internal static delegate *<void*> ResolveMethodPointer(delegate *<void*> methodToken)
+        {
+            System.IntPtr pointer;
+            System.RuntimeMethodHandle methodHandle;
+            System.ModuleHandle moduleHandle = GetThisModuleHandle();
+            methodHandle = moduleHandle.ResolveMethodHandle(((int) (methodToken)));
+            pointer = methodHandle.GetFunctionPointer();
+            return ((delegate *<void*>) (pointer.ToPointer()));
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLApplyAlpha.TLPCompRegisterClass__* RegisterApplyAlphaName(Ixvotix.VideoLab.Native.Call.TVLApplyAlpha.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLApplyAlpha", "Ixvotix.VideoLab.ApplyAlpha");
+            return registration;
+        }
+        
+        unsafe internal static int GetApplyAlphaFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxd(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLApplyMask.TLPCompRegisterClass__* RegisterApplyMaskName(Ixvotix.VideoLab.Native.Call.TVLApplyMask.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLApplyMask", "Ixvotix.VideoLab.ApplyMask");
+            return registration;
+        }
+        
+        unsafe internal static int GetApplyMaskFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxm(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLASFBroadcast.TLPCompRegisterClass__* RegisterASFBroadcastName(Ixvotix.VideoLab.Native.Call.TVLASFBroadcast.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLASFBroadcast", "Ixvotix.VideoLab.ASFBroadcast");
+            return registration;
+        }
+        
+        unsafe internal static int GetASFBroadcastFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxn(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLASFLogger.TLPCompRegisterClass__* RegisterASFLoggerName(Ixvotix.VideoLab.Native.Call.TVLASFLogger.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLASFLogger", "Ixvotix.VideoLab.ASFLogger");
+            return registration;
+        }
+        
+        unsafe internal static int GetASFLoggerFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxo(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLBoxFilter.TLPCompRegisterClass__* RegisterBoxFilterName(Ixvotix.VideoLab.Native.Call.TVLBoxFilter.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLBoxFilter", "Ixvotix.VideoLab.BoxFilter");
+            return registration;
+        }
+        
+        unsafe internal static int GetBoxFilterFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxp(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLChangeFormat.TLPCompRegisterClass__* RegisterChangeFormatName(Ixvotix.VideoLab.Native.Call.TVLChangeFormat.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLChangeFormat", "Ixvotix.VideoLab.ChangeFormat");
+            return registration;
+        }
+        
+        unsafe internal static int GetChangeFormatFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxs(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLChangeRate.TLPCompRegisterClass__* RegisterChangeRateName(Ixvotix.VideoLab.Native.Call.TVLChangeRate.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLChangeRate", "Ixvotix.VideoLab.ChangeRate");
+            return registration;
+        }
+        
+        unsafe internal static int GetChangeRateFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxs(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLLookupTable.TLPCompRegisterClass__* RegisterLookupTableName(Ixvotix.VideoLab.Native.Call.TVLLookupTable.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLLookupTable", "Ixvotix.VideoLab.LookupTable");
+            return registration;
+        }
+        
+        unsafe internal static int GetLookupTableFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLLookupTables.TLPCompRegisterClass__* RegisterLookupTablesName(Ixvotix.VideoLab.Native.Call.TVLLookupTables.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLLookupTables", "Ixvotix.VideoLab.LookupTables");
+            return registration;
+        }
+        
+        unsafe internal static int GetLookupTablesFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorLookup.TLPCompRegisterClass__* RegisterColorLookupName(Ixvotix.VideoLab.Native.Call.TVLColorLookup.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorLookup", "Ixvotix.VideoLab.ColorLookup");
+            return registration;
+        }
+        unsafe internal static int GetColorLookupFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxs(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLMergeChannels.TLPCompRegisterClass__* RegisterMergeChannelsName(Ixvotix.VideoLab.Native.Call.TVLMergeChannels.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLMergeChannels", "Ixvotix.VideoLab.MergeChannels");
+            return registration;
+        }
+        
+        unsafe internal static int GetMergeChannelsFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorMerge.TLPCompRegisterClass__* RegisterColorMergeName(Ixvotix.VideoLab.Native.Call.TVLColorMerge.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorMerge", "Ixvotix.VideoLab.ColorMerge");
+            return registration;
+        }
+        unsafe internal static int GetColorMergeFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxg(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorSplit.TLPCompRegisterClass__* RegisterColorSplitName(Ixvotix.VideoLab.Native.Call.TVLColorSplit.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorSplit", "Ixvotix.VideoLab.ColorSplit");
+            return registration;
+        }
+        
+        unsafe internal static int GetColorSplitFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bym(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorsToReal.TLPCompRegisterClass__* RegisterColorsToRealName(Ixvotix.VideoLab.Native.Call.TVLColorsToReal.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorsToReal", "Ixvotix.VideoLab.ColorsToReal");
+            return registration;
+        }
+        
+        unsafe internal static int GetColorsToRealFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bym(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorChannelTwist.TLPCompRegisterClass__* RegisterColorChannelTwistName(Ixvotix.VideoLab.Native.Call.TVLColorChannelTwist.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorChannelTwist", "Ixvotix.VideoLab.ColorChannelTwist");
+            return registration;
+        }
+        
+        unsafe internal static int GetColorChannelTwistFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorTwists.TLPCompRegisterClass__* RegisterColorTwistsName(Ixvotix.VideoLab.Native.Call.TVLColorTwists.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorTwists", "Ixvotix.VideoLab.ColorTwists");
+            return registration;
+        }
+        
+        unsafe internal static int GetColorTwistsFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorTwist.TLPCompRegisterClass__* RegisterColorTwistName(Ixvotix.VideoLab.Native.Call.TVLColorTwist.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLColorTwist", "Ixvotix.VideoLab.ColorTwist");
+            return registration;
+        }
+        
+        unsafe internal static int GetColorTwistFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxs(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLCombine.TLPCompRegisterClass__* RegisterCombineName(Ixvotix.VideoLab.Native.Call.TVLCombine.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLCombine", "Ixvotix.VideoLab.Combine");
+            return registration;
+        }
+        unsafe internal static int GetCombineFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxd(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLCylinder.TLPCompRegisterClass__* RegisterCylinderName(Ixvotix.VideoLab.Native.Call.TVLCylinder.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLCylinder", "Ixvotix.VideoLab.Cylinder");
+            return registration;
+        }
+        
+        unsafe internal static int GetCylinderFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bwr(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDelay.TLPCompRegisterClass__* RegisterDelayName(Ixvotix.VideoLab.Native.Call.TVLDelay.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDelay", "Ixvotix.VideoLab.Delay");
+            return registration;
+        }
+        
+        unsafe internal static int GetDelayFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxs(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDMOEffect.TLPCompRegisterClass__* RegisterDMOEffectName(Ixvotix.VideoLab.Native.Call.TVLDMOEffect.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDMOEffect", "Ixvotix.VideoLab.DMOEffect");
+            return registration;
+        }
+        
+        unsafe internal static int GetDMOEffectFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bxs(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSFromSourceFilter.TLPCompRegisterClass__* RegisterDSFromSourceFilterName(Ixvotix.VideoLab.Native.Call.TVLDSFromSourceFilter.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDSFromSourceFilter", "Ixvotix.VideoLab.DSFromSourceFilter");
+            return registration;
+        }
+        unsafe internal static int GetDSFromSourceFilterFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = byw(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSToSinkFilter.TLPCompRegisterClass__* RegisterDSToSinkFilterName(Ixvotix.VideoLab.Native.Call.TVLDSToSinkFilter.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDSToSinkFilter", "Ixvotix.VideoLab.DSToSinkFilter");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSToSinkFilterFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = byw(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoCompressor.TLPCompRegisterClass__* RegisterDSVideoCompressorName(Ixvotix.VideoLab.Native.Call.TVLDSVideoCompressor.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDSVideoCompressor", "Ixvotix.VideoLab.DSVideoCompressor");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSVideoCompressorFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoDecompressor.TLPCompRegisterClass__* RegisterDSVideoDecompressorName(Ixvotix.VideoLab.Native.Call.TVLDSVideoDecompressor.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDSVideoDecompressor", "Ixvotix.VideoLab.DSVideoDecompressor");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSVideoDecompressorFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoFilter.TLPCompRegisterClass__* RegisterDSVideoFilterName(Ixvotix.VideoLab.Native.Call.TVLDSVideoFilter.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDSVideoFilter", "Ixvotix.VideoLab.DSVideoFilter");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSVideoFilterFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = byx(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItem.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceItemName(Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItem.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TDSVideoOutputDeviceItem", "Ixvotix.VideoLab.DSVideoOutputDeviceItem");
+            return registration;
+        }
+        unsafe internal static int GetDSVideoOutputDeviceItemFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bzm(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItems.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceItemsName(Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItems.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TDSVideoOutputDeviceItems", "Ixvotix.VideoLab.DSVideoOutputDeviceItems");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSVideoOutputDeviceItemsFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TDSVideoOutputDevice.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceName(Ixvotix.VideoLab.Native.Call.TDSVideoOutputDevice.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TDSVideoOutputDevice", "Ixvotix.VideoLab.DSVideoOutputDevice");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSVideoOutputDeviceFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = bzn(function_name);
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDVFormat.TLPCompRegisterClass__* RegisterDVFormatName(Ixvotix.VideoLab.Native.Call.TVLDVFormat.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDVFormat", "Ixvotix.VideoLab.DVFormat");
+            return registration;
+        }
+        
+        unsafe internal static int GetDVFormatFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoOut.TLPCompRegisterClass__* RegisterDSVideoOutName(Ixvotix.VideoLab.Native.Call.TVLDSVideoOut.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDSVideoOut", "Ixvotix.VideoLab.DSVideoOut");
+            return registration;
+        }
+        
+        unsafe internal static int GetDSVideoOutFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDVDBasicItem.TLPCompRegisterClass__* RegisterDVDBasicItemName(Ixvotix.VideoLab.Native.Call.TVLDVDBasicItem.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDVDBasicItem", "Ixvotix.VideoLab.DVDBasicItem");
+            return registration;
+        }
+
+        unsafe internal static int GetDVDBasicItemFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = 0;
+            }
+            return result;
+        }
+        
+        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDVDBasicListItem.TLPCompRegisterClass__* RegisterDVDBasicListItemName(Ixvotix.VideoLab.Native.Call.TVLDVDBasicListItem.TLPCompRegisterClass__* registration)
+        {
+            Vcl.Native.Access.RegisterVclName("TVLDVDBasicListItem", "Ixvotix.VideoLab.DVDBasicListItem");
+            return registration;
+        }
+        
+        unsafe internal static int GetDVDBasicListItemFunction(sbyte* function_name)
+        {
+            int result;
+            int found = VCL_GetFunction(bdy(), function_name);
+            if ((found != 0))
+            {
+                result = found;
+            }
+            else
+            {
+                result = GetDVDBasicItemFunction(function_name);
+            }
+            return result;
+        }
+}

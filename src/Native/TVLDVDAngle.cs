@@ -1,0 +1,23 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDAngle
+    {
+        public static bool GetCanSelect(int Instance)
+        { 
+            bool r = NativeMethods.TVLDVDAngle_GetCanSelect(Instance);
+
+            return r;
+        }
+
+        public static int GetAngle(int Instance)
+        { 
+            int r = NativeMethods.TVLDVDAngle_GetAngle(Instance);
+
+            return r;
+        }
+
+        public TVLDVDAngle()
+        {
+        }
+    }
+}

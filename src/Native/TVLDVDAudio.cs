@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDAudio
+    {
+        public static int GetVC_AudioStreams(int Instance)
+        { 
+            int r = NativeMethods.TVLDVDAudio_GetVC_AudioStreams(Instance);
+
+            return r;
+        }
+
+        public TVLDVDAudio()
+        {
+        }
+    }
+}

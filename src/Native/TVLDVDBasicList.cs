@@ -1,0 +1,10 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDBasicList
+    {
+        public TVLDVDBasicList()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDDefaultAudioLanguage
+    {
+        public static DVDAudioLangExtetnsion GetCurrentExtension(int Instance)
+        { 
+            DVDAudioLangExtetnsion r = (DVDAudioLangExtetnsion)NativeMethods.TVLDVDDefaultAudioLanguage_GetCurrentExtension(Instance);
+
+            return r;
+        }
+
+        public TVLDVDDefaultAudioLanguage()
+        {
+        }
+    }
+}

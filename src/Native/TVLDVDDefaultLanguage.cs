@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDDefaultLanguage
+    {
+        public static uint GetCurrentLanguage(int Instance)
+        { 
+            uint r = (uint)NativeMethods.TVLDVDDefaultLanguage_GetCurrentLanguage(Instance);
+
+            return r;
+        }
+
+        public TVLDVDDefaultLanguage()
+        {
+        }
+    }
+}

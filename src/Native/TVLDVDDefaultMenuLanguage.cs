@@ -1,0 +1,9 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDDefaultMenuLanguage
+    {
+        public TVLDVDDefaultMenuLanguage()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDDefaultSubPictureLanguage
+    {
+        public static DVDSubPictureLangExtetnsions GetCurrentExtension(int Instance)
+        { 
+            DVDSubPictureLangExtetnsions r = (DVDSubPictureLangExtetnsions)NativeMethods.TVLDVDDefaultSubPictureLanguage_GetCurrentExtension(Instance);
+
+            return r;
+        }
+
+        public TVLDVDDefaultSubPictureLanguage()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDKaraokeModeSettings
+    {
+        public static bool GetCanKaraoke(int Instance)
+        { 
+            bool r = NativeMethods.VLDVDKaraokeModeSettings_GetCanKaraoke(Instance);
+
+            return r;
+        }
+
+        public TVLDVDKaraokeModeSettings()
+        {
+        }
+    }
+}

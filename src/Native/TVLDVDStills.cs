@@ -1,0 +1,22 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDStills
+    {
+        public static void StillOff(int Instance)
+        { 
+            NativeMethods.TVLDVDStills_StillOff(Instance);
+        }
+
+
+        public static bool GetCanStillOff(int Instance)
+        { 
+            bool r = NativeMethods.TVLDVDStills_GetCanStillOff(Instance);
+
+            return r;
+        }
+
+        public TVLDVDStills()
+        {
+        }
+    }
+}

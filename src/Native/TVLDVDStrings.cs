@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDStrings
+    {
+        public static DVDTextStringType GetType(int Instance, int AIndex)
+        { 
+            DVDTextStringType r = (DVDTextStringType)NativeMethods.TVLDVDStrings_GetType(Instance, AIndex);
+
+            return r;
+        }
+                                                                                                                        
+        public TVLDVDStrings()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDSubPicture
+    {
+        public static int GetVC_SubPictureStreams(int Instance)
+        { 
+            int r = NativeMethods.TVLDVDSubPicture_GetVC_SubPictureStreams(Instance);
+
+            return r;
+        }
+
+        public TVLDVDSubPicture()
+        {
+        }
+    }
+}

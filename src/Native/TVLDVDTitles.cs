@@ -1,0 +1,23 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDTitles
+    {
+        unsafe public static int GetItem(int Instance, uint Index)
+        { 
+            int r = NativeMethods.TVLDVDTitles_GetItem(Instance, Index);
+
+            return r;
+        }
+
+        unsafe public static uint GetCount(int Instance)
+        { 
+            uint r = NativeMethods.TVLDVDTitles_GetCount(Instance);
+
+            return r;
+        }
+
+        public TVLDVDTitles()
+        {
+        }
+    }
+}

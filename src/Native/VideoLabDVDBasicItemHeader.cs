@@ -1,0 +1,18 @@
+namespace Ixvotix.VideoLab.Native
+{
+    public class TVLDVDBasicItem
+    {
+        public TVLDVDBasicItem()
+        {
+        }
+
+    }
+
+    public class TVLDVDBasicListItem
+    {
+        public TVLDVDBasicListItem()
+        {
+        }
+    }
+
+}
