@@ -5,7 +5,7 @@ internal partial class Module1
   /// through the VCL name registry. It then returns the pointer it was given, without reading or
   /// writing through it, so the caller gets its own argument back.
   /// </summary>
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDButton.TLPCompRegisterClass__ *RegisterDvdButton( Ixvotix.VideoLab.Native.Call.TVLDVDButton.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDButton.TLPCompRegisterClass__ *RegisterDvdButton( Ixvotix.VideoLab.Native.TVLDVDButton.TLPCompRegisterClass__ *return_value )
   {
     // Only the two names are recorded here. The class structure that return_value points to is
     // never touched.
@@ -41,7 +41,7 @@ internal partial class Module1
   /// Records the native-to-managed name pair for TVLDVDBasicList and returns its argument
   /// untouched, like every Register method here.
   /// </summary>
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDBasicList.TLPCompRegisterClass__ *RegisterDvdBasicList( Ixvotix.VideoLab.Native.Call.TVLDVDBasicList.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDBasicList.TLPCompRegisterClass__ *RegisterDvdBasicList( Ixvotix.VideoLab.Native.TVLDVDBasicList.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDBasicList", "Ixvotix.VideoLab.DVDBasicList");
     return return_value;
@@ -67,7 +67,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDStrings.TLPCompRegisterClass__ *RegisterDvdStrings( Ixvotix.VideoLab.Native.Call.TVLDVDStrings.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDStrings.TLPCompRegisterClass__ *RegisterDvdStrings( Ixvotix.VideoLab.Native.TVLDVDStrings.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDStrings", "Ixvotix.VideoLab.DVDStrings");
     return return_value;
@@ -95,7 +95,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDTextLanguage.TLPCompRegisterClass__ *RegisterDvdTextLanguage( Ixvotix.VideoLab.Native.Call.TVLDVDTextLanguage.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDTextLanguage.TLPCompRegisterClass__ *RegisterDvdTextLanguage( Ixvotix.VideoLab.Native.TVLDVDTextLanguage.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDTextLanguage", "Ixvotix.VideoLab.DVDTextLanguage");
     return return_value;
@@ -118,7 +118,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDTextLanguages.TLPCompRegisterClass__ *RegisterDvdTextLanguages( Ixvotix.VideoLab.Native.Call.TVLDVDTextLanguages.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDTextLanguages.TLPCompRegisterClass__ *RegisterDvdTextLanguages( Ixvotix.VideoLab.Native.TVLDVDTextLanguages.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDTextLanguages", "Ixvotix.VideoLab.DVDTextLanguages");
     return return_value;
@@ -146,7 +146,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDText.TLPCompRegisterClass__ *RegisterDvdText( Ixvotix.VideoLab.Native.Call.TVLDVDText.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDText.TLPCompRegisterClass__ *RegisterDvdText( Ixvotix.VideoLab.Native.TVLDVDText.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDText", "Ixvotix.VideoLab.DVDText");
     return return_value;
@@ -169,7 +169,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDButtons.TLPCompRegisterClass__ *RegisterDvdButtons( Ixvotix.VideoLab.Native.Call.TVLDVDButtons.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDButtons.TLPCompRegisterClass__ *RegisterDvdButtons( Ixvotix.VideoLab.Native.TVLDVDButtons.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDButtons", "Ixvotix.VideoLab.DVDButtons");
     return return_value;
@@ -193,7 +193,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDBasicDefaultItem.TLPCompRegisterClass__ *RegisterDvdBasicDefaultItem( Ixvotix.VideoLab.Native.Call.TVLDVDBasicDefaultItem.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDBasicDefaultItem.TLPCompRegisterClass__ *RegisterDvdBasicDefaultItem( Ixvotix.VideoLab.Native.TVLDVDBasicDefaultItem.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDBasicDefaultItem", "Ixvotix.VideoLab.DVDBasicDefaultItem");
     return return_value;
@@ -218,7 +218,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDDefaultLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultLanguage( Ixvotix.VideoLab.Native.Call.TVLDVDDefaultLanguage.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDDefaultLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultLanguage( Ixvotix.VideoLab.Native.TVLDVDDefaultLanguage.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDDefaultLanguage", "Ixvotix.VideoLab.DVDDefaultLanguage");
     return return_value;
@@ -241,7 +241,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDDefaultMenuLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultMenuLanguage( Ixvotix.VideoLab.Native.Call.TVLDVDDefaultMenuLanguage.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDDefaultMenuLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultMenuLanguage( Ixvotix.VideoLab.Native.TVLDVDDefaultMenuLanguage.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDDefaultMenuLanguage", "Ixvotix.VideoLab.DVDDefaultMenuLanguage");
     return return_value;
@@ -266,7 +266,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDMenuLanguages.TLPCompRegisterClass__ *RegisterDvdMenuLanguages( Ixvotix.VideoLab.Native.Call.TVLDVDMenuLanguages.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDMenuLanguages.TLPCompRegisterClass__ *RegisterDvdMenuLanguages( Ixvotix.VideoLab.Native.TVLDVDMenuLanguages.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDMenuLanguages", "Ixvotix.VideoLab.DVDMenuLanguages");
     return return_value;
@@ -289,7 +289,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDMenu.TLPCompRegisterClass__ *RegisterDvdMenu( Ixvotix.VideoLab.Native.Call.TVLDVDMenu.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDMenu.TLPCompRegisterClass__ *RegisterDvdMenu( Ixvotix.VideoLab.Native.TVLDVDMenu.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDMenu", "Ixvotix.VideoLab.DVDMenu");
     return return_value;
@@ -313,7 +313,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDKaraokeModeSettings.TLPCompRegisterClass__ *RegisterDvdKaraokeModeSettings( Ixvotix.VideoLab.Native.Call.TVLDVDKaraokeModeSettings.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDKaraokeModeSettings.TLPCompRegisterClass__ *RegisterDvdKaraokeModeSettings( Ixvotix.VideoLab.Native.TVLDVDKaraokeModeSettings.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDKaraokeModeSettings", "Ixvotix.VideoLab.DVDKaraokeModeSettings");
     return return_value;
@@ -336,7 +336,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDParentalLevel.TLPCompRegisterClass__ *RegisterDvdParentalLevel( Ixvotix.VideoLab.Native.Call.TVLDVDParentalLevel.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDParentalLevel.TLPCompRegisterClass__ *RegisterDvdParentalLevel( Ixvotix.VideoLab.Native.TVLDVDParentalLevel.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDParentalLevel", "Ixvotix.VideoLab.DVDParentalLevel");
     return return_value;
@@ -361,7 +361,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDParentalLevelCountry.TLPCompRegisterClass__ *RegisterDvdParentalLevelCountry( Ixvotix.VideoLab.Native.Call.TVLDVDParentalLevelCountry.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDParentalLevelCountry.TLPCompRegisterClass__ *RegisterDvdParentalLevelCountry( Ixvotix.VideoLab.Native.TVLDVDParentalLevelCountry.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDParentalLevelCountry", "Ixvotix.VideoLab.DVDParentalLevelCountry");
     return return_value;
@@ -385,7 +385,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDParentalLevelSettings.TLPCompRegisterClass__ *RegisterDvdParentalLevelSettings( Ixvotix.VideoLab.Native.Call.TVLDVDParentalLevelSettings.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDParentalLevelSettings.TLPCompRegisterClass__ *RegisterDvdParentalLevelSettings( Ixvotix.VideoLab.Native.TVLDVDParentalLevelSettings.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDParentalLevelSettings", "Ixvotix.VideoLab.DVDParentalLevelSettings");
     return return_value;
@@ -409,7 +409,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDDefaultAudioLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultAudioLanguage( Ixvotix.VideoLab.Native.Call.TVLDVDDefaultAudioLanguage.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDDefaultAudioLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultAudioLanguage( Ixvotix.VideoLab.Native.TVLDVDDefaultAudioLanguage.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDDefaultAudioLanguage", "Ixvotix.VideoLab.DVDDefaultAudioLanguage");
     return return_value;
@@ -433,7 +433,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDDefaultSubPictureLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultSubPictureLanguage( Ixvotix.VideoLab.Native.Call.TVLDVDDefaultSubPictureLanguage.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDDefaultSubPictureLanguage.TLPCompRegisterClass__ *RegisterDvdDefaultSubPictureLanguage( Ixvotix.VideoLab.Native.TVLDVDDefaultSubPictureLanguage.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDDefaultSubPictureLanguage", "Ixvotix.VideoLab.DVDDefaultSubPictureLanguage");
     return return_value;
@@ -455,7 +455,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDSubPictureStream.TLPCompRegisterClass__ *RegisterDvdSubPictureStream( Ixvotix.VideoLab.Native.Call.TVLDVDSubPictureStream.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDSubPictureStream.TLPCompRegisterClass__ *RegisterDvdSubPictureStream( Ixvotix.VideoLab.Native.TVLDVDSubPictureStream.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDSubPictureStream", "Ixvotix.VideoLab.DVDSubPictureStream");
     return return_value;
@@ -480,7 +480,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDSubPictureStreams.TLPCompRegisterClass__ *RegisterDvdSubPictureStreams( Ixvotix.VideoLab.Native.Call.TVLDVDSubPictureStreams.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDSubPictureStreams.TLPCompRegisterClass__ *RegisterDvdSubPictureStreams( Ixvotix.VideoLab.Native.TVLDVDSubPictureStreams.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDSubPictureStreams", "Ixvotix.VideoLab.DVDSubPictureStreams");
     return return_value;
@@ -503,7 +503,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDSubPictureEnabled.TLPCompRegisterClass__ *RegisterDvdSubPictureEnabled( Ixvotix.VideoLab.Native.Call.TVLDVDSubPictureEnabled.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDSubPictureEnabled.TLPCompRegisterClass__ *RegisterDvdSubPictureEnabled( Ixvotix.VideoLab.Native.TVLDVDSubPictureEnabled.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDSubPictureEnabled", "Ixvotix.VideoLab.DVDSubPictureEnabled");
     return return_value;
@@ -527,7 +527,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDSubPicture.TLPCompRegisterClass__ *RegisterDvdSubPicture( Ixvotix.VideoLab.Native.Call.TVLDVDSubPicture.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDSubPicture.TLPCompRegisterClass__ *RegisterDvdSubPicture( Ixvotix.VideoLab.Native.TVLDVDSubPicture.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDSubPicture", "Ixvotix.VideoLab.DVDSubPicture");
     return return_value;
@@ -549,7 +549,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDPreferredDisplayModeSettings.TLPCompRegisterClass__ *RegisterDvdPreferredDisplayModeSettings( Ixvotix.VideoLab.Native.Call.TVLDVDPreferredDisplayModeSettings.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDPreferredDisplayModeSettings.TLPCompRegisterClass__ *RegisterDvdPreferredDisplayModeSettings( Ixvotix.VideoLab.Native.TVLDVDPreferredDisplayModeSettings.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDPreferredDisplayModeSettings", "Ixvotix.VideoLab.DVDPreferredDisplayModeSettings");
     return return_value;
@@ -573,7 +573,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDAngle.TLPCompRegisterClass__ *RegisterDvdAngle( Ixvotix.VideoLab.Native.Call.TVLDVDAngle.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDAngle.TLPCompRegisterClass__ *RegisterDvdAngle( Ixvotix.VideoLab.Native.TVLDVDAngle.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDAngle", "Ixvotix.VideoLab.DVDAngle");
     return return_value;
@@ -596,7 +596,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDVideo.TLPCompRegisterClass__ *RegisterDvdVideo( Ixvotix.VideoLab.Native.Call.TVLDVDVideo.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDVideo.TLPCompRegisterClass__ *RegisterDvdVideo( Ixvotix.VideoLab.Native.TVLDVDVideo.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDVideo", "Ixvotix.VideoLab.DVDVideo");
     return return_value;
@@ -618,7 +618,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDAudioStream.TLPCompRegisterClass__ *RegisterDvdAudioStream( Ixvotix.VideoLab.Native.Call.TVLDVDAudioStream.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDAudioStream.TLPCompRegisterClass__ *RegisterDvdAudioStream( Ixvotix.VideoLab.Native.TVLDVDAudioStream.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDAudioStream", "Ixvotix.VideoLab.DVDAudioStream");
     return return_value;
@@ -641,7 +641,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDAudioStreams.TLPCompRegisterClass__ *RegisterDvdAudioStreams( Ixvotix.VideoLab.Native.Call.TVLDVDAudioStreams.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDAudioStreams.TLPCompRegisterClass__ *RegisterDvdAudioStreams( Ixvotix.VideoLab.Native.TVLDVDAudioStreams.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDAudioStreams", "Ixvotix.VideoLab.DVDAudioStreams");
     return return_value;
@@ -663,7 +663,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDAudio.TLPCompRegisterClass__ *RegisterDvdAudio( Ixvotix.VideoLab.Native.Call.TVLDVDAudio.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDAudio.TLPCompRegisterClass__ *RegisterDvdAudio( Ixvotix.VideoLab.Native.TVLDVDAudio.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDAudio", "Ixvotix.VideoLab.DVDAudio");
     return return_value;
@@ -687,7 +687,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDChapter.TLPCompRegisterClass__ *RegisterDvdChapter( Ixvotix.VideoLab.Native.Call.TVLDVDChapter.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDChapter.TLPCompRegisterClass__ *RegisterDvdChapter( Ixvotix.VideoLab.Native.TVLDVDChapter.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDChapter", "Ixvotix.VideoLab.DVDChapter");
     return return_value;
@@ -709,7 +709,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDChapters.TLPCompRegisterClass__ *RegisterDvdChapters( Ixvotix.VideoLab.Native.Call.TVLDVDChapters.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDChapters.TLPCompRegisterClass__ *RegisterDvdChapters( Ixvotix.VideoLab.Native.TVLDVDChapters.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDChapters", "Ixvotix.VideoLab.DVDChapters");
     return return_value;
@@ -732,7 +732,7 @@ internal partial class Module1
     return return_value;
   }
 
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDTitle.TLPCompRegisterClass__ *RegisterDvdTitle( Ixvotix.VideoLab.Native.Call.TVLDVDTitle.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDTitle.TLPCompRegisterClass__ *RegisterDvdTitle( Ixvotix.VideoLab.Native.TVLDVDTitle.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDTitle", "Ixvotix.VideoLab.DVDTitle");
     return return_value;
@@ -754,7 +754,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDTitles.TLPCompRegisterClass__ *RegisterDvdTitles( Ixvotix.VideoLab.Native.Call.TVLDVDTitles.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDTitles.TLPCompRegisterClass__ *RegisterDvdTitles( Ixvotix.VideoLab.Native.TVLDVDTitles.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDTitles", "Ixvotix.VideoLab.DVDTitles");
     return return_value;
@@ -776,7 +776,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDVolume.TLPCompRegisterClass__ *RegisterDvdVolume( Ixvotix.VideoLab.Native.Call.TVLDVDVolume.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDVolume.TLPCompRegisterClass__ *RegisterDvdVolume( Ixvotix.VideoLab.Native.TVLDVDVolume.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDVolume", "Ixvotix.VideoLab.DVDVolume");
     return return_value;
@@ -798,7 +798,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDStills.TLPCompRegisterClass__ *RegisterDvdStills( Ixvotix.VideoLab.Native.Call.TVLDVDStills.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDStills.TLPCompRegisterClass__ *RegisterDvdStills( Ixvotix.VideoLab.Native.TVLDVDStills.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDStills", "Ixvotix.VideoLab.DVDStills");
     return return_value;
@@ -820,7 +820,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDVideoPreview.TLPCompRegisterClass__ *RegisterDvdVideoPreview( Ixvotix.VideoLab.Native.Call.TVLDVDVideoPreview.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDVideoPreview.TLPCompRegisterClass__ *RegisterDvdVideoPreview( Ixvotix.VideoLab.Native.TVLDVDVideoPreview.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDVideoPreview", "Ixvotix.VideoLab.DVDVideoPreview");
     return return_value;
@@ -844,7 +844,7 @@ internal partial class Module1
     }
     return return_value;
   }
-  internal static unsafe Ixvotix.VideoLab.Native.Call.TVLDVDPlayer.TLPCompRegisterClass__ *RegisterDvdPlayer( Ixvotix.VideoLab.Native.Call.TVLDVDPlayer.TLPCompRegisterClass__ *return_value )
+  internal static unsafe Ixvotix.VideoLab.Native.TVLDVDPlayer.TLPCompRegisterClass__ *RegisterDvdPlayer( Ixvotix.VideoLab.Native.TVLDVDPlayer.TLPCompRegisterClass__ *return_value )
   {
     Vcl.Native.Access.RegisterVclName("TVLDVDPlayer", "Ixvotix.VideoLab.DVDPlayer");
     return return_value;

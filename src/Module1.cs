@@ -453,7 +453,7 @@ internal partial class Module1 {
             return ((delegate *<void*>) (pointer.ToPointer()));
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLApplyAlpha.TLPCompRegisterClass__* RegisterApplyAlphaName(Ixvotix.VideoLab.Native.Call.TVLApplyAlpha.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLApplyAlpha.TLPCompRegisterClass__* RegisterApplyAlphaName(Ixvotix.VideoLab.Native.TVLApplyAlpha.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLApplyAlpha", "Ixvotix.VideoLab.ApplyAlpha");
             return registration;
@@ -474,7 +474,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLApplyMask.TLPCompRegisterClass__* RegisterApplyMaskName(Ixvotix.VideoLab.Native.Call.TVLApplyMask.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLApplyMask.TLPCompRegisterClass__* RegisterApplyMaskName(Ixvotix.VideoLab.Native.TVLApplyMask.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLApplyMask", "Ixvotix.VideoLab.ApplyMask");
             return registration;
@@ -495,7 +495,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLASFBroadcast.TLPCompRegisterClass__* RegisterASFBroadcastName(Ixvotix.VideoLab.Native.Call.TVLASFBroadcast.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLASFBroadcast.TLPCompRegisterClass__* RegisterASFBroadcastName(Ixvotix.VideoLab.Native.TVLASFBroadcast.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLASFBroadcast", "Ixvotix.VideoLab.ASFBroadcast");
             return registration;
@@ -516,7 +516,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLASFLogger.TLPCompRegisterClass__* RegisterASFLoggerName(Ixvotix.VideoLab.Native.Call.TVLASFLogger.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLASFLogger.TLPCompRegisterClass__* RegisterASFLoggerName(Ixvotix.VideoLab.Native.TVLASFLogger.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLASFLogger", "Ixvotix.VideoLab.ASFLogger");
             return registration;
@@ -537,7 +537,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLBoxFilter.TLPCompRegisterClass__* RegisterBoxFilterName(Ixvotix.VideoLab.Native.Call.TVLBoxFilter.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLBoxFilter.TLPCompRegisterClass__* RegisterBoxFilterName(Ixvotix.VideoLab.Native.TVLBoxFilter.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLBoxFilter", "Ixvotix.VideoLab.BoxFilter");
             return registration;
@@ -558,7 +558,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLChangeFormat.TLPCompRegisterClass__* RegisterChangeFormatName(Ixvotix.VideoLab.Native.Call.TVLChangeFormat.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLChangeFormat.TLPCompRegisterClass__* RegisterChangeFormatName(Ixvotix.VideoLab.Native.TVLChangeFormat.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLChangeFormat", "Ixvotix.VideoLab.ChangeFormat");
             return registration;
@@ -579,7 +579,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLChangeRate.TLPCompRegisterClass__* RegisterChangeRateName(Ixvotix.VideoLab.Native.Call.TVLChangeRate.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLChangeRate.TLPCompRegisterClass__* RegisterChangeRateName(Ixvotix.VideoLab.Native.TVLChangeRate.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLChangeRate", "Ixvotix.VideoLab.ChangeRate");
             return registration;
@@ -600,7 +600,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLLookupTable.TLPCompRegisterClass__* RegisterLookupTableName(Ixvotix.VideoLab.Native.Call.TVLLookupTable.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLLookupTable.TLPCompRegisterClass__* RegisterLookupTableName(Ixvotix.VideoLab.Native.TVLLookupTable.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLLookupTable", "Ixvotix.VideoLab.LookupTable");
             return registration;
@@ -621,7 +621,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLLookupTables.TLPCompRegisterClass__* RegisterLookupTablesName(Ixvotix.VideoLab.Native.Call.TVLLookupTables.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLLookupTables.TLPCompRegisterClass__* RegisterLookupTablesName(Ixvotix.VideoLab.Native.TVLLookupTables.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLLookupTables", "Ixvotix.VideoLab.LookupTables");
             return registration;
@@ -642,7 +642,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorLookup.TLPCompRegisterClass__* RegisterColorLookupName(Ixvotix.VideoLab.Native.Call.TVLColorLookup.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorLookup.TLPCompRegisterClass__* RegisterColorLookupName(Ixvotix.VideoLab.Native.TVLColorLookup.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorLookup", "Ixvotix.VideoLab.ColorLookup");
             return registration;
@@ -662,7 +662,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLMergeChannels.TLPCompRegisterClass__* RegisterMergeChannelsName(Ixvotix.VideoLab.Native.Call.TVLMergeChannels.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLMergeChannels.TLPCompRegisterClass__* RegisterMergeChannelsName(Ixvotix.VideoLab.Native.TVLMergeChannels.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLMergeChannels", "Ixvotix.VideoLab.MergeChannels");
             return registration;
@@ -683,7 +683,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorMerge.TLPCompRegisterClass__* RegisterColorMergeName(Ixvotix.VideoLab.Native.Call.TVLColorMerge.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorMerge.TLPCompRegisterClass__* RegisterColorMergeName(Ixvotix.VideoLab.Native.TVLColorMerge.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorMerge", "Ixvotix.VideoLab.ColorMerge");
             return registration;
@@ -703,7 +703,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorSplit.TLPCompRegisterClass__* RegisterColorSplitName(Ixvotix.VideoLab.Native.Call.TVLColorSplit.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorSplit.TLPCompRegisterClass__* RegisterColorSplitName(Ixvotix.VideoLab.Native.TVLColorSplit.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorSplit", "Ixvotix.VideoLab.ColorSplit");
             return registration;
@@ -724,7 +724,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorsToReal.TLPCompRegisterClass__* RegisterColorsToRealName(Ixvotix.VideoLab.Native.Call.TVLColorsToReal.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorsToReal.TLPCompRegisterClass__* RegisterColorsToRealName(Ixvotix.VideoLab.Native.TVLColorsToReal.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorsToReal", "Ixvotix.VideoLab.ColorsToReal");
             return registration;
@@ -745,7 +745,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorChannelTwist.TLPCompRegisterClass__* RegisterColorChannelTwistName(Ixvotix.VideoLab.Native.Call.TVLColorChannelTwist.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorChannelTwist.TLPCompRegisterClass__* RegisterColorChannelTwistName(Ixvotix.VideoLab.Native.TVLColorChannelTwist.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorChannelTwist", "Ixvotix.VideoLab.ColorChannelTwist");
             return registration;
@@ -766,7 +766,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorTwists.TLPCompRegisterClass__* RegisterColorTwistsName(Ixvotix.VideoLab.Native.Call.TVLColorTwists.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorTwists.TLPCompRegisterClass__* RegisterColorTwistsName(Ixvotix.VideoLab.Native.TVLColorTwists.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorTwists", "Ixvotix.VideoLab.ColorTwists");
             return registration;
@@ -787,7 +787,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLColorTwist.TLPCompRegisterClass__* RegisterColorTwistName(Ixvotix.VideoLab.Native.Call.TVLColorTwist.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLColorTwist.TLPCompRegisterClass__* RegisterColorTwistName(Ixvotix.VideoLab.Native.TVLColorTwist.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLColorTwist", "Ixvotix.VideoLab.ColorTwist");
             return registration;
@@ -808,7 +808,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLCombine.TLPCompRegisterClass__* RegisterCombineName(Ixvotix.VideoLab.Native.Call.TVLCombine.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLCombine.TLPCompRegisterClass__* RegisterCombineName(Ixvotix.VideoLab.Native.TVLCombine.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLCombine", "Ixvotix.VideoLab.Combine");
             return registration;
@@ -828,7 +828,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLCylinder.TLPCompRegisterClass__* RegisterCylinderName(Ixvotix.VideoLab.Native.Call.TVLCylinder.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLCylinder.TLPCompRegisterClass__* RegisterCylinderName(Ixvotix.VideoLab.Native.TVLCylinder.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLCylinder", "Ixvotix.VideoLab.Cylinder");
             return registration;
@@ -849,7 +849,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDelay.TLPCompRegisterClass__* RegisterDelayName(Ixvotix.VideoLab.Native.Call.TVLDelay.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDelay.TLPCompRegisterClass__* RegisterDelayName(Ixvotix.VideoLab.Native.TVLDelay.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDelay", "Ixvotix.VideoLab.Delay");
             return registration;
@@ -870,7 +870,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDMOEffect.TLPCompRegisterClass__* RegisterDMOEffectName(Ixvotix.VideoLab.Native.Call.TVLDMOEffect.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDMOEffect.TLPCompRegisterClass__* RegisterDMOEffectName(Ixvotix.VideoLab.Native.TVLDMOEffect.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDMOEffect", "Ixvotix.VideoLab.DMOEffect");
             return registration;
@@ -891,7 +891,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSFromSourceFilter.TLPCompRegisterClass__* RegisterDSFromSourceFilterName(Ixvotix.VideoLab.Native.Call.TVLDSFromSourceFilter.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDSFromSourceFilter.TLPCompRegisterClass__* RegisterDSFromSourceFilterName(Ixvotix.VideoLab.Native.TVLDSFromSourceFilter.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDSFromSourceFilter", "Ixvotix.VideoLab.DSFromSourceFilter");
             return registration;
@@ -911,7 +911,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSToSinkFilter.TLPCompRegisterClass__* RegisterDSToSinkFilterName(Ixvotix.VideoLab.Native.Call.TVLDSToSinkFilter.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDSToSinkFilter.TLPCompRegisterClass__* RegisterDSToSinkFilterName(Ixvotix.VideoLab.Native.TVLDSToSinkFilter.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDSToSinkFilter", "Ixvotix.VideoLab.DSToSinkFilter");
             return registration;
@@ -932,7 +932,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoCompressor.TLPCompRegisterClass__* RegisterDSVideoCompressorName(Ixvotix.VideoLab.Native.Call.TVLDSVideoCompressor.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDSVideoCompressor.TLPCompRegisterClass__* RegisterDSVideoCompressorName(Ixvotix.VideoLab.Native.TVLDSVideoCompressor.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDSVideoCompressor", "Ixvotix.VideoLab.DSVideoCompressor");
             return registration;
@@ -953,7 +953,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoDecompressor.TLPCompRegisterClass__* RegisterDSVideoDecompressorName(Ixvotix.VideoLab.Native.Call.TVLDSVideoDecompressor.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDSVideoDecompressor.TLPCompRegisterClass__* RegisterDSVideoDecompressorName(Ixvotix.VideoLab.Native.TVLDSVideoDecompressor.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDSVideoDecompressor", "Ixvotix.VideoLab.DSVideoDecompressor");
             return registration;
@@ -974,7 +974,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoFilter.TLPCompRegisterClass__* RegisterDSVideoFilterName(Ixvotix.VideoLab.Native.Call.TVLDSVideoFilter.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDSVideoFilter.TLPCompRegisterClass__* RegisterDSVideoFilterName(Ixvotix.VideoLab.Native.TVLDSVideoFilter.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDSVideoFilter", "Ixvotix.VideoLab.DSVideoFilter");
             return registration;
@@ -995,7 +995,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItem.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceItemName(Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItem.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TDSVideoOutputDeviceItem.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceItemName(Ixvotix.VideoLab.Native.TDSVideoOutputDeviceItem.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TDSVideoOutputDeviceItem", "Ixvotix.VideoLab.DSVideoOutputDeviceItem");
             return registration;
@@ -1015,7 +1015,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItems.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceItemsName(Ixvotix.VideoLab.Native.Call.TDSVideoOutputDeviceItems.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TDSVideoOutputDeviceItems.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceItemsName(Ixvotix.VideoLab.Native.TDSVideoOutputDeviceItems.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TDSVideoOutputDeviceItems", "Ixvotix.VideoLab.DSVideoOutputDeviceItems");
             return registration;
@@ -1036,7 +1036,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TDSVideoOutputDevice.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceName(Ixvotix.VideoLab.Native.Call.TDSVideoOutputDevice.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TDSVideoOutputDevice.TLPCompRegisterClass__* RegisterDSVideoOutputDeviceName(Ixvotix.VideoLab.Native.TDSVideoOutputDevice.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TDSVideoOutputDevice", "Ixvotix.VideoLab.DSVideoOutputDevice");
             return registration;
@@ -1057,7 +1057,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDVFormat.TLPCompRegisterClass__* RegisterDVFormatName(Ixvotix.VideoLab.Native.Call.TVLDVFormat.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDVFormat.TLPCompRegisterClass__* RegisterDVFormatName(Ixvotix.VideoLab.Native.TVLDVFormat.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDVFormat", "Ixvotix.VideoLab.DVFormat");
             return registration;
@@ -1078,7 +1078,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDSVideoOut.TLPCompRegisterClass__* RegisterDSVideoOutName(Ixvotix.VideoLab.Native.Call.TVLDSVideoOut.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDSVideoOut.TLPCompRegisterClass__* RegisterDSVideoOutName(Ixvotix.VideoLab.Native.TVLDSVideoOut.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDSVideoOut", "Ixvotix.VideoLab.DSVideoOut");
             return registration;
@@ -1098,7 +1098,7 @@ internal partial class Module1 {
             }
             return result;
         }
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDVDBasicItem.TLPCompRegisterClass__* RegisterDVDBasicItemName(Ixvotix.VideoLab.Native.Call.TVLDVDBasicItem.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDVDBasicItem.TLPCompRegisterClass__* RegisterDVDBasicItemName(Ixvotix.VideoLab.Native.TVLDVDBasicItem.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDVDBasicItem", "Ixvotix.VideoLab.DVDBasicItem");
             return registration;
@@ -1119,7 +1119,7 @@ internal partial class Module1 {
             return result;
         }
         
-        unsafe internal static Ixvotix.VideoLab.Native.Call.TVLDVDBasicListItem.TLPCompRegisterClass__* RegisterDVDBasicListItemName(Ixvotix.VideoLab.Native.Call.TVLDVDBasicListItem.TLPCompRegisterClass__* registration)
+        unsafe internal static Ixvotix.VideoLab.Native.TVLDVDBasicListItem.TLPCompRegisterClass__* RegisterDVDBasicListItemName(Ixvotix.VideoLab.Native.TVLDVDBasicListItem.TLPCompRegisterClass__* registration)
         {
             Vcl.Native.Access.RegisterVclName("TVLDVDBasicListItem", "Ixvotix.VideoLab.DVDBasicListItem");
             return registration;

@@ -670,7 +670,7 @@ public struct DVDKaraokeAttributes
 			ChannelAssignment = (DVDKaraokeAssignment)(*(int*)(((byte*)pResult) + 4));
 			ChannelContents = new ushort[Vcl.Native.Access.VCL_Get_ArrayCount( *(int*)(((byte*)pResult) + 8))];
 			for(int __fori = 0; __fori < ChannelContents.Length; ++ __fori)
-			ChannelContents[__fori] = (ushort)((*(int*)(((byte*)pResult) + 8)) + __fori * (2));
+			ChannelContents[__fori] = *(ushort*)(uint)((*(int*)(((byte*)pResult) + 8)) + __fori * (2));
 		}
 	}
 }

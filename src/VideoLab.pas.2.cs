@@ -13,7 +13,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Vcl.Native;
 using Ixvotix.VideoLab.Native;
-using Ixvotix.VideoLab.Native.Call;
+using VLDVDPlayer = Ixvotix.VideoLab.Native.VLDVDPlayer;
 
 partial class Module1
 {

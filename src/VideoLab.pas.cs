@@ -5,8 +5,7 @@
  */
 using System.Runtime.InteropServices;
 
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct IntegerNotifyHandle
+unsafe partial struct IntegerNotifyHandle
 {
 	/// <summary>
 	/// Zero means the slot holds no handle; the free helpers set it back to zero after releasing.
@@ -14,62 +13,74 @@ unsafe struct IntegerNotifyHandle
 	public int gc;
 }
 
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue2
+unsafe partial struct NativeValue2
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue3
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue4
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue5
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue6
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue7
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue8
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue9
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue10
+{
+	public int gc;
+}
+
+unsafe partial struct NativeValue11
 {
 	public int gc;
 }
 
 [StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue3
+struct NativeHandle
 {
 	public int gc;
 }
 
 [StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue4
+struct EmptyNativeHandle
 {
 	public int gc;
 }
 
+/// <summary>
+/// The message slot of the module's language support: a handle to the message string that a
+/// failed start reports.
+/// </summary>
 [StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue5
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue6
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue7
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue8
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue9
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue10
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-unsafe struct NativeValue11
+struct NativeSlot
 {
 	public int gc;
 }

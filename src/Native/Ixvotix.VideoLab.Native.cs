@@ -7,6 +7,7 @@ namespace Ixvotix.VideoLab.Native
 {
 	public class TVLApplyAlpha
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -24,6 +25,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLApplyMask
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -41,6 +43,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLASFBroadcast
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -58,6 +61,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLASFLogger
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -75,6 +79,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLBoxFilter
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -92,6 +97,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLChangeFormat
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -114,6 +120,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLChangeRate
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -131,6 +138,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLLookupTable
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static void Clear(int Instance)
 		{
 			Module1.bxt(Instance);
@@ -197,6 +205,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLLookupTables
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int GetColorChannel(int Instance, int AIndex)
 		{
 			int result;
@@ -214,6 +223,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLColorLookup
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
@@ -231,6 +241,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLMergeChannels
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int GetChannel4(int Instance)
 		{
 			int result;
@@ -289,6 +300,7 @@ namespace Ixvotix.VideoLab.Native
 
 	public class TVLColorMerge
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int result;

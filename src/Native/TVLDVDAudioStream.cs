@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDAudioStream
     {
+        internal struct TLPCompRegisterClass__ { }
         public static DVDAudioFormat GetFormat(int Instance)
         { 
             DVDAudioFormat r = (DVDAudioFormat)NativeMethods.TVLDVDAudioStream_GetFormat(Instance);

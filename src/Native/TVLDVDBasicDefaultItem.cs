@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDBasicDefaultItem
     {
+        internal struct TLPCompRegisterClass__ { }
         public TVLDVDBasicDefaultItem()
         {
         }

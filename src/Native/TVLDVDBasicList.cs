@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDBasicList
     {
+        internal struct TLPCompRegisterClass__ { }
         public TVLDVDBasicList()
         {
         }

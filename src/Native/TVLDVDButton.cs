@@ -4,6 +4,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDButton
     {
+        internal struct TLPCompRegisterClass__ { }
         public static bool Activate(int Instance)
         { 
             bool r = NativeMethods.VLDVDButton_Activate(Instance);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDButtons
     {
+        internal struct TLPCompRegisterClass__ { }
         public static bool Up(int Instance)
         { 
             bool r = NativeMethods.VLDVDButtons_Up(Instance);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDChapter
     {
+        internal struct TLPCompRegisterClass__ { }
         public static bool Play(int Instance)
         { 
             bool r = NativeMethods.TVLDVDChapter_Play(Instance);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDChapters
     {
+        internal struct TLPCompRegisterClass__ { }
         unsafe public static bool PlayNextChapter(int Instance)
         { 
             bool r = NativeMethods.TVLDVDChapters_PlayNextChapter(Instance);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDMenu
     {
+        internal struct TLPCompRegisterClass__ { }
         unsafe public static bool Resume(int Instance)
         { 
             bool r = NativeMethods.VLDVDMenu_Resume(Instance);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDMenuLanguages
     {
+        internal struct TLPCompRegisterClass__ { }
         public static uint GetItem(int Instance, int AIndex)
         { 
             uint r = (uint)NativeMethods.TVLDVDMenuLanguages_GetItem(Instance, AIndex);

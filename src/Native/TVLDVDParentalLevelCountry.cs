@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDParentalLevelCountry
     {
+        internal struct TLPCompRegisterClass__ { }
         public TVLDVDParentalLevelCountry()
         {
         }

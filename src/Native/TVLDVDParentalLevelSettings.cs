@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDParentalLevelSettings
     {
+        internal struct TLPCompRegisterClass__ { }
         public TVLDVDParentalLevelSettings()
         {
         }

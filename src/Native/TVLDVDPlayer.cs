@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDPlayer
     {
+        internal struct TLPCompRegisterClass__ { }
         public static int _LoagVCLLibrary_()
         { 
             int r = NativeMethods.TVLDVDPlayer__LoagVCLLibrary_();

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDStills
     {
+        internal struct TLPCompRegisterClass__ { }
         public static void StillOff(int Instance)
         { 
             NativeMethods.TVLDVDStills_StillOff(Instance);

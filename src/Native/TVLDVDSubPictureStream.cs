@@ -4,6 +4,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDSubPictureStream
     {
+        internal struct TLPCompRegisterClass__ { }
         public static uint GetLanguage(int Instance)
         { 
             uint r = (uint)NativeMethods.TVLDVDSubPictureStream_GetLanguage(Instance);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDTextLanguage
     {
+        internal struct TLPCompRegisterClass__ { }
         public static DVDTextCharSet GetCharSet(int Instance)
         { 
             DVDTextCharSet r = (DVDTextCharSet)NativeMethods.TVLDVDTextLanguage_GetCharSet(Instance);

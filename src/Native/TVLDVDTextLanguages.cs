@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDTextLanguages
     {
+        internal struct TLPCompRegisterClass__ { }
         public static int GetItem(int Instance, uint Index)
         { 
             int r = NativeMethods.TVLDVDTextLanguages_GetItem(Instance, Index);

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDTitle
     {
+        internal struct TLPCompRegisterClass__ { }
         unsafe public static bool Play(int Instance)
         { 
             bool r = NativeMethods.TVLDVDTitle_Play(Instance);

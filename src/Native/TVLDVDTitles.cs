@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDTitles
     {
+        internal struct TLPCompRegisterClass__ { }
         unsafe public static int GetItem(int Instance, uint Index)
         { 
             int r = NativeMethods.TVLDVDTitles_GetItem(Instance, Index);

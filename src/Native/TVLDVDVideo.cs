@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDVideo
     {
+        internal struct TLPCompRegisterClass__ { }
         public static int GetAspectY(int Instance)
         { 
             int r = NativeMethods.TVLDVDVideo_GetAspectY(Instance);

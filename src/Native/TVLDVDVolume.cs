@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDVolume
     {
+        internal struct TLPCompRegisterClass__ { }
         public static bool GetCanPlayTitle(int Instance)
         { 
             bool r = NativeMethods.TVLDVDVolume_GetCanPlayTitle(Instance);

@@ -5,6 +5,7 @@ namespace Ixvotix.VideoLab.Native
 //---------------------------------------------------------------------------
 public class TVLColorSplit
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -16,6 +17,7 @@ public class TVLColorSplit
 //---------------------------------------------------------------------------
 public class TVLColorsToReal
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -27,18 +29,21 @@ public class TVLColorsToReal
 //---------------------------------------------------------------------------
 public class TVLColorChannelTwist
 {
+	internal struct TLPCompRegisterClass__ { }
 }
 //---------------------------------------------------------------------------
 // TVLColorTwists
 //---------------------------------------------------------------------------
 public class TVLColorTwists
 {
+	internal struct TLPCompRegisterClass__ { }
 }
 //---------------------------------------------------------------------------
 // TVLColorTwist
 //---------------------------------------------------------------------------
 public class TVLColorTwist
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -50,6 +55,7 @@ public class TVLColorTwist
 //---------------------------------------------------------------------------
 public class TVLCombine
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -61,6 +67,7 @@ public class TVLCombine
 //---------------------------------------------------------------------------
 public class TVLCylinder
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -72,6 +79,7 @@ public class TVLCylinder
 //---------------------------------------------------------------------------
 public class TVLDelay
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -83,6 +91,7 @@ public class TVLDelay
 //---------------------------------------------------------------------------
 public class TVLDMOEffect
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -106,6 +115,7 @@ public class TVLDMOEffect
 //---------------------------------------------------------------------------
 public class TVLDSFromSourceFilter
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -139,6 +149,7 @@ public class TVLDSFromSourceFilter
 //---------------------------------------------------------------------------
 public class TVLDSToSinkFilter
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -150,6 +161,7 @@ public class TVLDSToSinkFilter
 //---------------------------------------------------------------------------
 public class TVLDSVideoCompressor
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -161,6 +173,7 @@ public class TVLDSVideoCompressor
 //---------------------------------------------------------------------------
 public class TVLDSVideoDecompressor
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -172,6 +185,7 @@ public class TVLDSVideoDecompressor
 //---------------------------------------------------------------------------
 public class TVLDSVideoFilter
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();
@@ -183,24 +197,28 @@ public class TVLDSVideoFilter
 //---------------------------------------------------------------------------
 public class TDSVideoOutputDeviceItem
 {
+	internal struct TLPCompRegisterClass__ { }
 }
 //---------------------------------------------------------------------------
 // TDSVideoOutputDeviceItems
 //---------------------------------------------------------------------------
 public class TDSVideoOutputDeviceItems
 {
+	internal struct TLPCompRegisterClass__ { }
 }
 //---------------------------------------------------------------------------
 // TDSVideoOutputDevice
 //---------------------------------------------------------------------------
 public class TDSVideoOutputDevice
 {
+	internal struct TLPCompRegisterClass__ { }
 }
 //---------------------------------------------------------------------------
 // TVLDVFormat
 //---------------------------------------------------------------------------
 public class TVLDVFormat
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static DSDVOutResolution GetResolution( int Instance )
 	{
 		DSDVOutResolution ReturnValue = (DSDVOutResolution)NativeCalls.DVFormatGetResolution(Instance);
@@ -239,6 +257,7 @@ public class TVLDVFormat
 //---------------------------------------------------------------------------
 public class TVLDSVideoOut
 {
+	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
 		int ReturnValue = NativeCalls.LoadVclLibrary();

@@ -2,6 +2,7 @@ namespace Ixvotix.VideoLab.Native
 {
     public class TVLDVDBasicItem
     {
+        internal struct TLPCompRegisterClass__ { }
         public TVLDVDBasicItem()
         {
         }
@@ -10,6 +11,7 @@ namespace Ixvotix.VideoLab.Native
 
     public class TVLDVDBasicListItem
     {
+        internal struct TLPCompRegisterClass__ { }
         public TVLDVDBasicListItem()
         {
         }

@@ -108,12 +108,12 @@ internal struct NativeHandle2
 {
 	public static unsafe void CopyFrom(NativeHandle2* Target, NativeHandle2* Source)
 	{
-		Module1.bwa(Target, Source);
+		Module1.CopyErrorEventHandle(Target, Source);
 	}
 
 	public static unsafe void Destroy(NativeHandle2* Target)
 	{
-		Module1.bwb(Target);
+		Module1.FreeErrorEventHandle(Target);
 	}
 }
 

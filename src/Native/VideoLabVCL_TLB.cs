@@ -9,18 +9,18 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
-internal struct NativeValue1
+internal partial struct IntegerNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue1* r, NativeValue1* s)
+	public unsafe static void CopyConstruct(IntegerNotifyHandle* r, IntegerNotifyHandle* s)
 	{
-		Module1.boa(r, s);
+		Module1.CopyIntegerHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue1* r)
+	public unsafe static void DefaultConstruct(IntegerNotifyHandle* r)
 	{
-		Module1.bob(r);
+		Module1.AllocIntegerChangeNotifyHandle(r, null);
 	}
 }
 
@@ -28,18 +28,18 @@ internal struct NativeValue1
 [NativeCppClass]
 [MiscellaneousBits(65)]
 [DebugInfoInPDB]
-internal struct NativeValue2
+internal partial struct NativeValue2
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue2* r, NativeValue2* s)
 	{
-		Module1.bod(r, s);
+		Module1.CopyAvailableHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue2* r)
 	{
-		Module1.boe(r);
+		Module1.CreateAvailableHandle(r, null);
 	}
 }
 
@@ -47,18 +47,18 @@ internal struct NativeValue2
 [NativeCppClass]
 [MiscellaneousBits(65)]
 [StructLayout(LayoutKind.Sequential, Size=4)]
-internal struct NativeValue3
+internal partial struct NativeValue3
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue3* r, NativeValue3* s)
 	{
-		Module1.bog(r, s);
+		Module1.CopySubPictureHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue3* r)
 	{
-		Module1.boh(r);
+		Module1.CreateSubPictureHandle(r, null);
 	}
 }
 
@@ -66,18 +66,18 @@ internal struct NativeValue3
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [MiscellaneousBits(65)]
 [DebugInfoInPDB]
-internal struct NativeValue4
+internal partial struct NativeValue4
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue4* r, NativeValue4* s)
 	{
-		Module1.boj(r, s);
+		Module1.CopyFloatHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue4* r)
 	{
-		Module1.bok(r);
+		Module1.CreateFloatHandle(r, null);
 	}
 }
 
@@ -85,18 +85,18 @@ internal struct NativeValue4
 [DebugInfoInPDB]
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal struct NativeValue5
+internal partial struct NativeValue5
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue5* r, NativeValue5* s)
 	{
-		Module1.bom(r, s);
+		Module1.CopyProgressHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue5* r)
 	{
-		Module1.bon(r);
+		Module1.CreateProgressHandle(r, null);
 	}
 }
 
@@ -104,18 +104,18 @@ internal struct NativeValue5
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [MiscellaneousBits(65)]
 [NativeCppClass]
-internal struct NativeValue6
+internal partial struct NativeValue6
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue6* r, NativeValue6* s)
 	{
-		Module1.bop(r, s);
+		Module1.CopyEventHandlerHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue6* r)
 	{
-		Module1.boq(r);
+		Module1.CreateEventHandlerHandle(r, null);
 	}
 }
 
@@ -123,18 +123,18 @@ internal struct NativeValue6
 [DebugInfoInPDB]
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [MiscellaneousBits(65)]
-internal struct NativeValue7
+internal partial struct NativeValue7
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue7* r, NativeValue7* s)
 	{
-		Module1.bos(r, s);
+		Module1.CopyDomainChangeHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue7* r)
 	{
-		Module1.bot(r);
+		Module1.CreateDomainChangeHandle(r, null);
 	}
 }
 
@@ -142,18 +142,18 @@ internal struct NativeValue7
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
 [StructLayout(LayoutKind.Sequential, Size=4)]
-internal struct NativeValue8
+internal partial struct NativeValue8
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue8* r, NativeValue8* s)
 	{
-		Module1.bov(r, s);
+		Module1.CopyPlayStoppedHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue8* r)
 	{
-		Module1.bow(r);
+		Module1.CreatePlayStoppedHandle(r, null);
 	}
 }
 
@@ -161,18 +161,18 @@ internal struct NativeValue8
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
 [StructLayout(LayoutKind.Sequential, Size=4)]
-internal struct NativeValue9
+internal partial struct NativeValue9
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue9* r, NativeValue9* s)
 	{
-		Module1.boy(r, s);
+		Module1.CopyOptionsHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue9* r)
 	{
-		Module1.boz(r);
+		Module1.CreateOptionsHandle(r, null);
 	}
 }
 
@@ -180,18 +180,18 @@ internal struct NativeValue9
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
-internal struct NativeValue10
+internal partial struct NativeValue10
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue10* r, NativeValue10* s)
 	{
-		Module1.bpb(r, s);
+		Module1.CopyErrorHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue10* r)
 	{
-		Module1.bpc(r);
+		Module1.CreateErrorHandle(r, null);
 	}
 }
 
@@ -199,18 +199,18 @@ internal struct NativeValue10
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
 [NativeCppClass]
-internal struct NativeValue11
+internal partial struct NativeValue11
 {
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue11* r, NativeValue11* s)
 	{
-		Module1.bpe(r, s);
+		Module1.CopyWarningHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue11* r)
 	{
-		Module1.bpf(r);
+		Module1.CreateWarningHandle(r, null);
 	}
 }
 
@@ -218,9 +218,11 @@ namespace Ixvotix.VideoLab.Native
 {
 	public class TVLFireSmooth
 	{
+		internal struct TLPCompRegisterClass__ { }
 	}
 	public class TVLFire
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -436,6 +438,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFireLayer
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -652,6 +655,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFishEye
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -660,6 +664,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFixedFilter
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -668,6 +673,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFrameChange
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -676,6 +682,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFrameQueue
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -690,6 +697,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFreeFrameParameter
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static unsafe string GetDisplayValueProp(int Instance)
 		{
 			int r;
@@ -764,7 +772,7 @@ namespace Ixvotix.VideoLab.Native
 		
 		public static unsafe void IntSetAsString(int Instance, string Value)
 		{
-			sbyte* r = Module1.bqc(Value);
+			sbyte* r = Module1.AllocAnsiString(Value);
 			Module1.chs(Instance, r);
 			IntPtr s = new IntPtr((void*)r);
 			Marshal.FreeHGlobal(s);
@@ -791,6 +799,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFreeFrameParameters
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static void Clear(int Instance)
 		{
 			Module1.cht(Instance);
@@ -815,6 +824,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLFreeFrame
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -886,6 +896,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLGammaFilter
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -894,9 +905,11 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLGaussianKernel
 	{
+		internal struct TLPCompRegisterClass__ { }
 	}
 	public class TVLGaussianBlur
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -905,6 +918,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLGaussNoise
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -913,6 +927,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLHistogram
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -921,6 +936,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLHistogramEqualize
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -929,6 +945,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLHueVector
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -937,6 +954,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLImageAdjust
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -945,6 +963,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLJaehneGen
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -953,6 +972,7 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLMirror
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();
@@ -961,12 +981,14 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLQueuedInputQueuing
 	{
+		internal struct TLPCompRegisterClass__ { }
 	}
 }
 namespace Ixvotix.VideoLab.Native
 {
 	public class TVLQueuedInputItem
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static void Flush(int Instance)
 		{
 			Module1.cid(Instance);
@@ -992,9 +1014,11 @@ namespace Ixvotix.VideoLab.Native
 	}
 	public class TVLQueuedInputs
 	{
+		internal struct TLPCompRegisterClass__ { }
 	}
 	public class TVLQueuedSwitch
 	{
+		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
 			int r = Module1.bdy();

@@ -13,13 +13,13 @@ internal struct NativeValue12
 	[SpecialName]
 	public unsafe static void CopyConstruct(NativeValue12* r, NativeValue12* s)
 	{
-		Module1.bsl(r, s);
+		Module1.CopySwitchEventHandle(r, s);
 	}
 
 	[SpecialName]
 	public unsafe static void DefaultConstruct(NativeValue12* r)
 	{
-		Module1.bsm(r);
+		Module1.CreateSwitchEventHandle(r, null);
 	}
 }
 

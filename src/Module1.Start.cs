@@ -1,0 +1,471 @@
+/*
+ * The module's start: the language-support block and the state that Module1.cs reads, the
+ * initializers that InitializeModule runs, the exit tables' callbacks, the library handle under
+ * its three names, and the base resolvers that the class resolvers fall back to.
+ */
+using System;
+using System.Runtime.InteropServices;
+
+namespace System.Runtime.CompilerServices
+{
+	[AttributeUsage(AttributeTargets.Method, Inherited = false)]
+	sealed class ModuleInitializerAttribute : Attribute
+	{
+	}
+}
+
+namespace b
+{
+	/// <summary>
+	/// The language-support block of the module's start: the slot that holds the message a failed
+	/// start reports.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential)]
+	struct LanguageSupport
+	{
+		public NativeSlot message;
+	}
+
+	static class Progress
+	{
+		internal enum State
+		{
+		}
+	}
+
+	/// <summary>
+	/// Names this module for GetThisModuleHandle.
+	/// </summary>
+	static class ThisModule
+	{
+	}
+}
+
+enum __enative_startup_state
+{
+}
+
+partial class Module1
+{
+	/// <summary>
+	/// The reason DllMain or the vcclr initializer runs for, uint.MaxValue outside them: the module
+	/// starts from managed code, outside both.
+	/// </summary>
+	static uint __native_dllmain_reason = uint.MaxValue;
+	static uint __native_vcclrit_reason = uint.MaxValue;
+	static __enative_startup_state __native_startup_state;
+	
+	/// <summary>
+	/// ub: the per-process part has run; uc: the module has started; ud: the native part has run;
+	/// um: the native part ran from the module's start and needs the C runtime's exit.
+	/// </summary>
+	static bool ub, uc, ud, um;
+	
+	/// <summary>
+	/// The number of domains the module has started in.
+	/// </summary>
+	static int ue;
+	
+	/// <summary>
+	/// Nonzero once the initializers have run in this domain; ExitCode is set once the exit
+	/// callbacks have run.
+	/// </summary>
+	static int RetryCount, ExitCode;
+	static bool IsRunning;
+	static b.Progress.State LastState, NextState, InitialState, CurrentState;
+	
+	/// <summary>
+	/// The handle of the lock object that guards the exit tables, and its reference count.
+	/// </summary>
+	static int FiberPointer, FiberId;
+	
+	/// <summary>
+	/// The exit tables: begin, end and size of the process's (ur, us, uq) and the domain's.
+	/// </summary>
+	static unsafe delegate*<void>* ur, us, __onexitbegin_app_domain, __onexitend_app_domain;
+	static uint uq, __exit_list_size_app_domain;
+	
+	/// <summary>
+	/// Starts the module on the first use of the library.
+	/// </summary>
+	[System.Runtime.CompilerServices.ModuleInitializer]
+	internal static unsafe void StartModule()
+	{
+		b.LanguageSupport languageSupport;
+		ConstructLanguageSupport(&languageSupport);
+		try
+		{
+			InitializeDefaultDomain(&languageSupport);
+			InitializeModule(&languageSupport);
+			RegisterUnloadEvents(&languageSupport);
+			uc = true;
+		}
+		finally
+		{
+			DestructLanguageSupport(&languageSupport);
+		}
+	}
+	
+	/// <summary>
+	/// The module has no per-process initializers: all of them run per domain (bcv).
+	/// </summary>
+	static bool bcd()
+	{
+		return false;
+	}
+	
+	/// <summary>
+	/// The module's native part is the video library.
+	/// </summary>
+	static bool bce()
+	{
+		return true;
+	}
+	
+	/// <summary>
+	/// The default domain's part of the start: loads the native library once per process.
+	/// </summary>
+	static void bch()
+	{
+		if (NeedsNativeInitialization())
+		{
+			bdy();
+			ud = true;
+		}
+	}
+	
+	/// <summary>
+	/// Runs the module's initializers: the exit tables, then every class's registration.
+	/// </summary>
+	static unsafe void bcv(b.LanguageSupport* languageSupport)
+	{
+		_initatexit_m();
+		_initatexit_app_domain();
+		RegisterApplyAlphaName(null);
+		RegisterApplyMaskName(null);
+		RegisterASFBroadcastName(null);
+		RegisterASFLoggerName(null);
+		RegisterBoxFilterName(null);
+		RegisterChangeFormatName(null);
+		RegisterChangeRateName(null);
+		RegisterLookupTableName(null);
+		RegisterLookupTablesName(null);
+		RegisterColorLookupName(null);
+		RegisterMergeChannelsName(null);
+		RegisterColorMergeName(null);
+		RegisterColorSplitName(null);
+		RegisterColorsToRealName(null);
+		RegisterColorChannelTwistName(null);
+		RegisterColorTwistsName(null);
+		RegisterColorTwistName(null);
+		RegisterCombineName(null);
+		RegisterCylinderName(null);
+		RegisterDelayName(null);
+		RegisterDMOEffectName(null);
+		RegisterDSFromSourceFilterName(null);
+		RegisterDSToSinkFilterName(null);
+		RegisterDSVideoCompressorName(null);
+		RegisterDSVideoDecompressorName(null);
+		RegisterDSVideoFilterName(null);
+		RegisterDSVideoOutputDeviceItemName(null);
+		RegisterDSVideoOutputDeviceItemsName(null);
+		RegisterDSVideoOutputDeviceName(null);
+		RegisterDVFormatName(null);
+		RegisterDSVideoOutName(null);
+		RegisterDVDBasicItemName(null);
+		RegisterDVDBasicListItemName(null);
+		RegisterDvdButton(null);
+		RegisterDvdBasicList(null);
+		RegisterDvdStrings(null);
+		RegisterDvdTextLanguage(null);
+		RegisterDvdTextLanguages(null);
+		RegisterDvdText(null);
+		RegisterDvdButtons(null);
+		RegisterDvdBasicDefaultItem(null);
+		RegisterDvdDefaultLanguage(null);
+		RegisterDvdDefaultMenuLanguage(null);
+		RegisterDvdMenuLanguages(null);
+		RegisterDvdMenu(null);
+		RegisterDvdKaraokeModeSettings(null);
+		RegisterDvdParentalLevel(null);
+		RegisterDvdParentalLevelCountry(null);
+		RegisterDvdParentalLevelSettings(null);
+		RegisterDvdDefaultAudioLanguage(null);
+		RegisterDvdDefaultSubPictureLanguage(null);
+		RegisterDvdSubPictureStream(null);
+		RegisterDvdSubPictureStreams(null);
+		RegisterDvdSubPictureEnabled(null);
+		RegisterDvdSubPicture(null);
+		RegisterDvdPreferredDisplayModeSettings(null);
+		RegisterDvdAngle(null);
+		RegisterDvdVideo(null);
+		RegisterDvdAudioStream(null);
+		RegisterDvdAudioStreams(null);
+		RegisterDvdAudio(null);
+		RegisterDvdChapter(null);
+		RegisterDvdChapters(null);
+		RegisterDvdTitle(null);
+		RegisterDvdTitles(null);
+		RegisterDvdVolume(null);
+		RegisterDvdStills(null);
+		RegisterDvdVideoPreview(null);
+		RegisterDvdPlayer(null);
+		RegisterFireSmoothClass(null);
+		RegisterFireClass(null);
+		RegisterFireLayerClass(null);
+		RegisterFishEyeClass(null);
+		RegisterFixedFilterClass(null);
+		RegisterFrameChangeClass(null);
+		RegisterFrameQueueClass(null);
+		RegisterFreeFrameParameterClass(null);
+		RegisterFreeFrameParametersClass(null);
+		RegisterFreeFrameClass(null);
+		RegisterGammaFilterClass(null);
+		RegisterGaussianKernelClass(null);
+		RegisterGaussianBlurClass(null);
+		RegisterGaussNoiseClass(null);
+		RegisterHistogramClass(null);
+		RegisterHistogramEqualizeClass(null);
+		RegisterHueVectorClass(null);
+		RegisterImageAdjustClass(null);
+		RegisterJaehneGenClass(null);
+		RegisterMirrorClass(null);
+		RegisterQueuedInputQueuingClass(null);
+		RegisterQueuedInputItemClass(null);
+		RegisterQueuedInputsClass(null);
+		RegisterQueuedSwitchClass(null);
+		RetryCount = 1;
+	}
+	
+	/// <summary>
+	/// The last domain has unloaded: runs the process's exit callbacks.
+	/// </summary>
+	static unsafe void bcy()
+	{
+		NativeExitCallback(null);
+	}
+	
+	static void bdk(object value)
+	{
+		FiberPointer = ((IntPtr)GCHandle.Alloc(value)).ToInt32();
+	}
+	
+	static object bdl()
+	{
+		return FiberPointer == 0 ? null : GCHandle.FromIntPtr(new IntPtr(FiberPointer)).Target;
+	}
+	
+	static void bdm()
+	{
+		GCHandle.FromIntPtr(new IntPtr(FiberPointer)).Free();
+		FiberPointer = 0;
+	}
+	
+	static unsafe void* _encode_pointer(void* pointer)
+	{
+		return pointer;
+	}
+	
+	static unsafe void _app_exit_callback()
+	{
+		RunExitTable(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
+	}
+	
+	static unsafe void _exit_callback()
+	{
+		RunExitTable(ref ur, ref us);
+	}
+	
+	/// <summary>
+	/// Runs a table's callbacks, the last registered first, and frees the table.
+	/// </summary>
+	static unsafe void RunExitTable(ref delegate*<void>* begin, ref delegate*<void>* end)
+	{
+		if (begin == null)
+			return;
+		for (delegate*<void>* entry = end; entry > begin; )
+			(*--entry)();
+		Marshal.FreeHGlobal((IntPtr)begin);
+		begin = end = null;
+	}
+	
+	/// <summary>
+	/// The C runtime's exit without ending the process: flushes its streams.
+	/// </summary>
+	static void _cexit()
+	{
+		fflush(IntPtr.Zero);
+	}
+	
+	[DllImport("libc")]
+	static extern int fflush(IntPtr stream);
+	
+	static void bxh(string message, Exception innerException)
+	{
+		throw new InvalidOperationException(message, innerException);
+	}
+	
+	static void bxj(Exception innerException, Exception cleanupException)
+	{
+		throw new AggregateException(innerException, cleanupException);
+	}
+	
+	/// <summary>
+	/// Runs handler when the domain unloads; for the default domain that is when the process exits.
+	/// </summary>
+	static void bxk(EventHandler handler)
+	{
+		AppDomain.CurrentDomain.DomainUnload += handler;
+		AppDomain.CurrentDomain.ProcessExit += handler;
+	}
+	
+	internal static int GetNativeLibraryHandle()
+	{
+		return bdy();
+	}
+	
+	internal static int GetPackageInstance()
+	{
+		return bdy();
+	}
+	
+	/// <summary>
+	/// The package of the base classes (TPersistent, TCollectionItem and the filter bases) whose
+	/// functions the class resolvers fall back to.
+	/// </summary>
+	[DllImport(Library, EntryPoint = "VCL_GetBasePackage")]
+	static extern int GetBasePackageInstance();
+	
+	/// <summary>
+	/// The end of every resolver chain: the base package's function of that name, or zero.
+	/// </summary>
+	internal static unsafe int ResolveBasePersistentFunction(sbyte* function_name)
+	{
+		return VCL_GetFunction(GetBasePackageInstance(), function_name);
+	}
+	
+	internal static unsafe int ResolveCollectionItemFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveSharedFilterBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveKernelFilterBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveAnalyzerBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveJaehneGenBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveGaussianKernelBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveGaussNoiseBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveFreeFrameBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveFishEyeBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveFireLayerBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int ResolveFireBaseFunction(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bwr(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxd(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxg(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxm(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxn(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxo(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxp(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bxs(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bym(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int byw(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int byx(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bzm(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int bzn(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+	
+	internal static unsafe int cek(sbyte* function_name)
+	{
+		return ResolveBasePersistentFunction(function_name);
+	}
+}
