@@ -80,9 +80,11 @@ partial class Module1
 	static int FiberPointer, FiberId;
 	
 	/// <summary>
-	/// The exit tables: begin, end and size of the process's (ur, us, uq) and the domain's.
+	/// The exit tables: begin, end and size of the process's (ur, us, uq) and the domain's. Their
+	/// entries are function pointers; the tables are kept as void* because Mono cannot load a field
+	/// typed as a pointer to function pointers.
 	/// </summary>
-	static unsafe delegate*<void>* ur, us, __onexitbegin_app_domain, __onexitend_app_domain;
+	static unsafe void* ur, us, __onexitbegin_app_domain, __onexitend_app_domain;
 	static uint uq, __exit_list_size_app_domain;
 	
 	/// <summary>
@@ -279,12 +281,12 @@ partial class Module1
 	/// <summary>
 	/// Runs a table's callbacks, the last registered first, and frees the table.
 	/// </summary>
-	static unsafe void RunExitTable(ref delegate*<void>* begin, ref delegate*<void>* end)
+	static unsafe void RunExitTable(ref void* begin, ref void* end)
 	{
 		if (begin == null)
 			return;
-		for (delegate*<void>* entry = end; entry > begin; )
-			(*--entry)();
+		for (void** entry = (void**)end; entry > begin; )
+			((delegate*<void>)*--entry)();
 		Marshal.FreeHGlobal((IntPtr)begin);
 		begin = end = null;
 	}
