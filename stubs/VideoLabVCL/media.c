@@ -300,7 +300,8 @@ static void parameter_set(int h, double value, const char *text)
 	if (!o)
 		return;
 	o->real = value;
-	free(o->strings ? o->strings[0] : NULL);
+	if (o->nstrings)
+		free(o->strings[0]);
 	o->nstrings = 0;
 	if (text)
 		strings_add(o, text);
