@@ -308,6 +308,16 @@ static int activate(dvd_t *d, int button)
 	}
 }
 
+/* Leaves titles and menus for a domain without playback: Stop, or Unknown on Close. */
+static void halt(dvd_t *d, int domain)
+{
+	d->paused = d->title = d->chapter = d->angle = d->resume_title = 0;
+	d->position = 0;
+	d->menu = NO_MENU;
+	set_still(d, 0);
+	set_domain(d, domain);
+}
+
 /* Declares an exported command or getter of a player's sub-object h, with d its player. */
 #define DVD(type, name, ...) EXPORT type name(int h, ##__VA_ARGS__)
 #define PLAYER dvd_t *d = dvd_of(h); if (!d) return 0
@@ -329,11 +339,8 @@ DVD(void, TVLDVDPlayer_Close)
 	PLAYER_VOID;
 	if (!d->opened)
 		return;
-	d->opened = d->paused = d->title = d->chapter = d->angle = d->resume_title = 0;
-	d->position = 0;
-	d->menu = NO_MENU;
-	set_still(d, 0);
-	set_domain(d, UNKNOWN);
+	d->opened = 0;
+	halt(d, UNKNOWN);
 	RAISE(h, "OnClose", void (*)(void *, int), h);
 	done(d, 0);
 }
@@ -353,11 +360,7 @@ DVD(void, TVLDVDPlayer_Stop)
 	PLAYER_VOID;
 	if (!playing(d) && !in_menu(d))
 		return;
-	d->paused = d->title = d->chapter = d->angle = d->resume_title = 0;
-	d->position = 0;
-	d->menu = NO_MENU;
-	set_still(d, 0);
-	set_domain(d, STOP);
+	halt(d, STOP);
 	RAISE(h, "OnPlayStopped", void (*)(void *, int, int), h, STOP_COMMAND);
 	done(d, 0);
 }

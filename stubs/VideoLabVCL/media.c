@@ -230,13 +230,16 @@ static void set_state(int h, int from, int to)
 		prop_set(h, "State", to);
 }
 
-EXPORT unsigned char TVLDSVideoOut_Open(int h)
+/* Opens a closed graph into a state; an open one stays as it is. */
+static unsigned char open_graph(int h, int state)
 {
 	if (prop_get(h, "State", CLOSED) != CLOSED)
 		return 0;
-	prop_set(h, "State", RUNNING);
+	prop_set(h, "State", state);
 	return 1;
 }
+
+EXPORT unsigned char TVLDSVideoOut_Open(int h) { return open_graph(h, RUNNING); }
 
 EXPORT void TVLDSVideoOut_Close(int h) { prop_set(h, "State", CLOSED); }
 EXPORT void TVLDSVideoOut_Stop(int h) { set_state(h, -1, STOPPED); }
@@ -253,13 +256,7 @@ EXPORT int TVLDSVideoOut_GetVC_DigitalVideo(int h) { return prop_get(h, "Digital
 EXPORT void TVLDSVideoOut_SetDigitalVideo(int h, int value) { prop_set(h, "DigitalVideo", value); }
 
 /* The source filter's graph, with the same states. */
-EXPORT unsigned char TVLDSFromSourceFilter_Open(int h)
-{
-	if (prop_get(h, "State", CLOSED) != CLOSED)
-		return 0;
-	prop_set(h, "State", STOPPED);
-	return 1;
-}
+EXPORT unsigned char TVLDSFromSourceFilter_Open(int h) { return open_graph(h, STOPPED); }
 
 EXPORT void TVLDSFromSourceFilter_Close(int h) { prop_set(h, "State", CLOSED); }
 EXPORT void TVLDSFromSourceFilter_Start(int h) { set_state(h, -1, RUNNING); }
