@@ -16,15 +16,15 @@ partial class Module1
 	internal static extern int bdy();
 
 	/// <summary>
-	/// The id of the function that a package exports under the name, zero when it has none.
-	/// </summary>
-	/// <summary>
 	/// Loads the native library for the design-time classes: as bdy, and it sets the library to
 	/// design mode, which a design surface needs before it makes any designer.
 	/// </summary>
 	[DllImport(Library, EntryPoint = "VideoLabVCL_LoadDesignLibrary")]
 	internal static extern int bdz();
 
+	/// <summary>
+	/// The id of the function that a package exports under the name, zero when it has none.
+	/// </summary>
 	[DllImport(Library, EntryPoint = "VCL_GetFunction")]
 	internal static unsafe extern int VCL_GetFunction(int package, sbyte* function_name);
 

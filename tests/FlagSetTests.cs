@@ -86,9 +86,10 @@ public class FlagSetTests
 		Assert.Equal(0x409u, attributes.Language);
 		Assert.Equal(DVDSubPictureLangExtetnsions.CC_Normal, attributes.LanguageExtension);
 
-		// The record keeps the array's address in 32 bits: the array lies in the low 4 GB, its count before it.
+		// The record keeps the array's address in 32 bits: the array lies in the low 4 GB (asked for by an
+		// address hint, which works on every architecture), its count before it.
 		var size = new UIntPtr(4096);
-		IntPtr low = mmap(IntPtr.Zero, size, 3, 0x62, -1, IntPtr.Zero);
+		IntPtr low = mmap(new IntPtr(0x30000000), size, 3, 0x22, -1, IntPtr.Zero);
 		Assert.True((ulong)low < 0x100000000UL);
 		try
 		{
