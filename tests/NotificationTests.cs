@@ -148,6 +148,12 @@ public class NotificationTests
 		TVLDVDPlayer.Start(player);
 		notify.Dispose();
 		Assert.Equal(4, notify.Calls.Count);
+
+		// Dispose releases the dispatcher once: a later ClearReff finds nothing left to release.
+		var disposed = new DomainChange(player);
+		disposed.Dispose();
+		Assert.False(disposed.Hooked);
+		disposed.ClearReff(player, "OnDomainChange");
 	}
 
 	[Fact]

@@ -21,13 +21,15 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public abstract void Delegate( Int32 P1, Int32 P2 );
 		
 		/// <summary>
-		/// The null check keeps a dispatcher that was never assigned, or was already cleared by
-		/// ClearReff, from being passed to the release call.
+		/// The null check keeps a dispatcher that was never assigned, or was already released by
+		/// ClearReff or an earlier Dispose, from being passed to the release call.
 		/// </summary>
 		private void ReleaseDispatcher()
 		{
 			if( _m_Dispatcher != null )
 				Module1.ReleaseDvdOptionsChangeNotify( _m_Dispatcher, 1u );
+			
+			_m_Dispatcher = null;
 		}
 		
 		public void ClearReff( Int32 aHandle, String aEventName )

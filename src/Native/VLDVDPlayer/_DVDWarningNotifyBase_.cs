@@ -25,6 +25,8 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		{
 			if( _m_Dispatcher != null )
 				Module1.ReleaseDvdWarningNotify( _m_Dispatcher, 1u );
+			
+			_m_Dispatcher = null;
 		}
 		
 		public void ClearReff( Int32 aHandle, String aEventName )

@@ -38,6 +38,7 @@ namespace Ixvotix.VideoLab.Native.VLQueuedSwitch
 		{
 			if( disposing ) {
 				_ReleaseDispatcher( _m_Dispatcher );
+				_m_Dispatcher = null;
 			}
 		}
 

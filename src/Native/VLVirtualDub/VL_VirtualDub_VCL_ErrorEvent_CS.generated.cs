@@ -23,6 +23,7 @@ namespace Ixvotix.VideoLab.Native.VLVirtualDub
 
 				DeleteDispatcher( _m_Dispatcher );
 
+			_m_Dispatcher = null;
 		}
 
 		public void ClearReff( int aHandle, string aEventName )
