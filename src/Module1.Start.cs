@@ -131,7 +131,7 @@ partial class Module1
 	{
 		if (NeedsNativeInitialization())
 		{
-			bdy();
+			LoadVclLibrary();
 			ud = true;
 		}
 	}
@@ -323,12 +323,12 @@ partial class Module1
 	
 	internal static int GetNativeLibraryHandle()
 	{
-		return bdy();
+		return LoadVclLibrary();
 	}
 	
 	internal static int GetPackageInstance()
 	{
-		return bdy();
+		return LoadVclLibrary();
 	}
 	
 	/// <summary>

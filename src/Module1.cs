@@ -462,7 +462,7 @@ internal partial class Module1 {
         unsafe internal static int GetApplyAlphaFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -483,7 +483,7 @@ internal partial class Module1 {
         unsafe internal static int GetApplyMaskFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -504,7 +504,7 @@ internal partial class Module1 {
         unsafe internal static int GetASFBroadcastFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -525,7 +525,7 @@ internal partial class Module1 {
         unsafe internal static int GetASFLoggerFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -546,7 +546,7 @@ internal partial class Module1 {
         unsafe internal static int GetBoxFilterFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -567,7 +567,7 @@ internal partial class Module1 {
         unsafe internal static int GetChangeFormatFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -588,7 +588,7 @@ internal partial class Module1 {
         unsafe internal static int GetChangeRateFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -609,7 +609,7 @@ internal partial class Module1 {
         unsafe internal static int GetLookupTableFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -630,7 +630,7 @@ internal partial class Module1 {
         unsafe internal static int GetLookupTablesFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -650,7 +650,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorLookupFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -671,7 +671,7 @@ internal partial class Module1 {
         unsafe internal static int GetMergeChannelsFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -691,7 +691,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorMergeFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -712,7 +712,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorSplitFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -733,7 +733,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorsToRealFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -754,7 +754,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorChannelTwistFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -775,7 +775,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorTwistsFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -796,7 +796,7 @@ internal partial class Module1 {
         unsafe internal static int GetColorTwistFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -816,7 +816,7 @@ internal partial class Module1 {
         unsafe internal static int GetCombineFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -837,7 +837,7 @@ internal partial class Module1 {
         unsafe internal static int GetCylinderFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -858,7 +858,7 @@ internal partial class Module1 {
         unsafe internal static int GetDelayFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -879,7 +879,7 @@ internal partial class Module1 {
         unsafe internal static int GetDMOEffectFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -899,7 +899,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSFromSourceFilterFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -920,7 +920,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSToSinkFilterFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -941,7 +941,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoCompressorFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -962,7 +962,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoDecompressorFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -983,7 +983,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoFilterFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1003,7 +1003,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoOutputDeviceItemFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1024,7 +1024,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoOutputDeviceItemsFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1045,7 +1045,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoOutputDeviceFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1066,7 +1066,7 @@ internal partial class Module1 {
         unsafe internal static int GetDVFormatFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1087,7 +1087,7 @@ internal partial class Module1 {
         unsafe internal static int GetDSVideoOutFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1107,7 +1107,7 @@ internal partial class Module1 {
         unsafe internal static int GetDVDBasicItemFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;
@@ -1128,7 +1128,7 @@ internal partial class Module1 {
         unsafe internal static int GetDVDBasicListItemFunction(sbyte* function_name)
         {
             int result;
-            int found = VCL_GetFunction(bdy(), function_name);
+            int found = VCL_GetFunction(LoadVclLibrary(), function_name);
             if ((found != 0))
             {
                 result = found;

@@ -11,7 +11,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -29,7 +29,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -47,7 +47,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -65,7 +65,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -83,7 +83,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -101,13 +101,13 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
 		public static void SetFormat(int Instance, VideoFormat AValue)
 		{
-			Module1.bxr(Instance, (byte)( (int) AValue));
+			Module1.TVLChangeFormat_SetFormat(Instance, (byte)( (int) AValue));
 		}
 
 		public TVLChangeFormat()
@@ -124,7 +124,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -141,58 +141,58 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static void Clear(int Instance)
 		{
-			Module1.bxt(Instance);
+			Module1.TVLLookupTable_Clear(Instance);
 		}
 
 		public static void Add(int Instance, int ALevel, int AValue)
 		{
-			Module1.bxu(Instance, ALevel, AValue);
+			Module1.TVLLookupTable_Add(Instance, ALevel, AValue);
 		}
 
 		public static void BeginUpdate(int Instance)
 		{
-			Module1.bxv(Instance);
+			Module1.TVLLookupTable_BeginUpdate(Instance);
 		}
 
 		public static void EndUpdate(int Instance)
 		{
-			Module1.bxw(Instance);
+			Module1.TVLLookupTable_EndUpdate(Instance);
 		}
 
 		public static int GetValue(int Instance, int Index)
 		{
 			int result;
-			result = Module1.bxx(Instance, Index);
+			result = Module1.TVLLookupTable_GetValue(Instance, Index);
 			return result;
 		}
 
 		public static void SetValue(int Instance, int Index, int Value)
 		{
-			Module1.bxy(Instance, Index, Value);
+			Module1.TVLLookupTable_SetValue(Instance, Index, Value);
 		}
 
 		public static int GetLevel(int Instance, int Index)
 		{
 			int result;
-			result = Module1.bxz(Instance, Index);
+			result = Module1.TVLLookupTable_GetLevel(Instance, Index);
 			return result;
 		}
 
 		public static void SetLevel(int Instance, int Index, int Value)
 		{
-			Module1.bya(Instance, Index, Value);
+			Module1.TVLLookupTable_SetLevel(Instance, Index, Value);
 		}
 
 		public static int GetCount(int Instance)
 		{
 			int result;
-			result = Module1.byb(Instance);
+			result = Module1.TVLLookupTable_GetCount(Instance);
 			return result;
 		}
 
 		public static void SetCount(int Instance, int AValue)
 		{
-			Module1.byc(Instance, AValue);
+			Module1.TVLLookupTable_SetCount(Instance, AValue);
 		}
 
 		public TVLLookupTable()
@@ -209,7 +209,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int GetColorChannel(int Instance, int AIndex)
 		{
 			int result;
-			result = Module1.byd(Instance, AIndex);
+			result = Module1.TVLLookupTables_GetColorChannel(Instance, AIndex);
 			return result;
 		}
 
@@ -227,7 +227,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 
@@ -245,49 +245,49 @@ namespace Ixvotix.VideoLab.Native
 		public static int GetChannel4(int Instance)
 		{
 			int result;
-			result = Module1.bye(Instance);
+			result = Module1.TVLMergeChannels_GetChannel4(Instance);
 			return result;
 		}
 
 		public static void SetChannel4(int Instance, int Value)
 		{
-			Module1.byf(Instance, Value);
+			Module1.TVLMergeChannels_SetChannel4(Instance, Value);
 		}
 
 		public static int GetChannel3(int Instance)
 		{
 			int result;
-			result = Module1.byg(Instance);
+			result = Module1.TVLMergeChannels_GetChannel3(Instance);
 			return result;
 		}
 
 		public static void SetChannel3(int Instance, int Value)
 		{
-			Module1.byh(Instance, Value);
+			Module1.TVLMergeChannels_SetChannel3(Instance, Value);
 		}
 
 		public static int GetChannel2(int Instance)
 		{
 			int result;
-			result = Module1.byi(Instance);
+			result = Module1.TVLMergeChannels_GetChannel2(Instance);
 			return result;
 		}
 
 		public static void SetChannel2(int Instance, int Value)
 		{
-			Module1.byj(Instance, Value);
+			Module1.TVLMergeChannels_SetChannel2(Instance, Value);
 		}
 
 		public static int GetChannel1(int Instance)
 		{
 			int result;
-			result = Module1.byk(Instance);
+			result = Module1.TVLMergeChannels_GetChannel1(Instance);
 			return result;
 		}
 
 		public static void SetChannel1(int Instance, int Value)
 		{
-			Module1.byl(Instance, Value);
+			Module1.TVLMergeChannels_SetChannel1(Instance, Value);
 		}
 
 		public TVLMergeChannels()
@@ -304,7 +304,7 @@ namespace Ixvotix.VideoLab.Native
 		public static int _LoagVCLLibrary_()
 		{
 			int result;
-			result = Module1.bdy();
+			result = Module1.LoadVclLibrary();
 			return result;
 		}
 

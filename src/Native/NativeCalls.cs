@@ -8,9 +8,6 @@ namespace Ixvotix.VideoLab.Native
 {
 	internal static class NativeCalls
 	{
-		[DllImport(Module1.Library, EntryPoint = "VideoLabVCL_LoadLibrary")]
-		internal static extern int LoadVclLibrary();
-
 		[DllImport(Module1.Library, EntryPoint = "TVLDMOEffect_GetDmoNames")]
 		internal static extern void DmoEffectGetDmoNames(int Instance, int ANames);
 

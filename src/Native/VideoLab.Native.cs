@@ -8,7 +8,7 @@ public class TVLColorSplit
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -20,7 +20,7 @@ public class TVLColorsToReal
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -46,7 +46,7 @@ public class TVLColorTwist
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -58,7 +58,7 @@ public class TVLCombine
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -70,7 +70,7 @@ public class TVLCylinder
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -82,7 +82,7 @@ public class TVLDelay
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -94,7 +94,7 @@ public class TVLDMOEffect
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 
@@ -118,7 +118,7 @@ public class TVLDSFromSourceFilter
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 
@@ -152,7 +152,7 @@ public class TVLDSToSinkFilter
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -164,7 +164,7 @@ public class TVLDSVideoCompressor
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -176,7 +176,7 @@ public class TVLDSVideoDecompressor
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -188,7 +188,7 @@ public class TVLDSVideoFilter
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 }
@@ -260,7 +260,7 @@ public class TVLDSVideoOut
 	internal struct TLPCompRegisterClass__ { }
 	public static int _LoagVCLLibrary_()
 	{
-		int ReturnValue = NativeCalls.LoadVclLibrary();
+		int ReturnValue = Module1.LoadVclLibrary();
 		return ReturnValue;
 	}
 

@@ -9,36 +9,36 @@ namespace Ixvotix.VideoLab.Native
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool ShowDialog(int Instance)
 		{
-			return Module1.cit(Instance) != false;
+			return Module1.TVLVirtualDubConfig_ShowDialog(Instance) != false;
 		}
 	}
 	public class TVLVirtualDub
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			return Module1.bdy();
+			return Module1.LoadVclLibrary();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool Open(int Instance)
 		{
-			return Module1.ciu(Instance) != false;
+			return Module1.TVLVirtualDub_Open(Instance) != false;
 		}
 
 		public static void Close(int Instance)
 		{
-			Module1.civ(Instance);
+			Module1.TVLVirtualDub_Close(Instance);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool GetOpened(int Instance)
 		{
-			return Module1.ciw(Instance) != false;
+			return Module1.TVLVirtualDub_GetOpened(Instance) != false;
 		}
 
 		public static unsafe string GetMaker(int Instance)
 		{
-			int AString = Module1.bvu(Instance);
+			int AString = Module1.TVLVirtualDub_GetMaker(Instance);
 			if (AString == 0)
 				return "";
 
@@ -49,7 +49,7 @@ namespace Ixvotix.VideoLab.Native
 
 		public static unsafe string GetDescription(int Instance)
 		{
-			int AString = Module1.bvv(Instance);
+			int AString = Module1.TVLVirtualDub_GetDescription(Instance);
 			if (AString == 0)
 				return "";
 
@@ -62,7 +62,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			return Module1.bdy();
+			return Module1.LoadVclLibrary();
 		}
 	}
 	public class TVLRemapRadius
@@ -87,12 +87,12 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static CombineSizeMode GetSizeMode(int Instance)
 		{
-			return (CombineSizeMode)Module1.cix(Instance);
+			return (CombineSizeMode)Module1.TVLCombineFrameSize_GetSizeMode(Instance);
 		}
 
 		public static void SetSizeMode(int Instance, CombineSizeMode AMode)
 		{
-			Module1.ciy(Instance, (byte)AMode);
+			Module1.TVLCombineFrameSize_SetSizeMode(Instance, (byte)AMode);
 		}
 	}
 	public class TVLCommonCombine

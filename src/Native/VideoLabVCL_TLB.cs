@@ -225,215 +225,215 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 
 		public static void PourWater(int Instance, uint ACountDrops, uint ADropSize)
 		{
-			Module1.cel(Instance, ACountDrops, ADropSize);
+			Module1.TVLFire_PourWater(Instance, ACountDrops, ADropSize);
 		}
 		
 		public static void PourWaterAt(int Instance, uint APosition, uint ADropSize)
 		{
-			Module1.cem(Instance, APosition, ADropSize);
+			Module1.TVLFire_PourWaterAt(Instance, APosition, ADropSize);
 		}
 		
 		public static void Spark(int Instance, uint ACountSparks, uint ASparkSize)
 		{
-			Module1.cen(Instance, ACountSparks, ASparkSize);
+			Module1.TVLFire_Spark(Instance, ACountSparks, ASparkSize);
 		}
 		
 		public static void SparkAt(int Instance, uint APosition, uint ASparkSize)
 		{
-			Module1.ceo(Instance, APosition, ASparkSize);
+			Module1.TVLFire_SparkAt(Instance, APosition, ASparkSize);
 		}
 		
 		public static int GetSmooth(int Instance)
 		{
-			int r = Module1.cep(Instance);
+			int r = Module1.TVLFire_GetSmooth(Instance);
 			return r;
 		}
 		
 		public static void SetSmooth(int Instance, int AValue)
 		{
-			Module1.ceq(Instance, AValue);
+			Module1.TVLFire_SetSmooth(Instance, AValue);
 		}
 		
 		public static uint GetHeatLimit(int Instance)
 		{
-			uint r = Module1.cer(Instance);
+			uint r = Module1.TVLFire_GetHeatLimit(Instance);
 			return r;
 		}
 		
 		public static void SetHeatLimit(int Instance, uint AValue)
 		{
-			Module1.ces(Instance, AValue);
+			Module1.TVLFire_SetHeatLimit(Instance, AValue);
 		}
 		
 		public static int GetWind(int Instance)
 		{
-			int r = Module1.cet(Instance);
+			int r = Module1.TVLFire_GetWind(Instance);
 			return r;
 		}
 		
 		public static void SetWind(int Instance, int AValue)
 		{
-			Module1.ceu(Instance, AValue);
+			Module1.TVLFire_SetWind(Instance, AValue);
 		}
 		
 		public static uint GetCornerSmooth(int Instance)
 		{
-			uint r = Module1.cev(Instance);
+			uint r = Module1.TVLFire_GetCornerSmooth(Instance);
 			return r;
 		}
 		
 		public static void SetCornerSmooth(int Instance, uint AValue)
 		{
-			Module1.cew(Instance, AValue);
+			Module1.TVLFire_SetCornerSmooth(Instance, AValue);
 		}
 		
 		public static uint GetTransparency(int Instance)
 		{
-			uint r = Module1.cex(Instance);
+			uint r = Module1.TVLFire_GetTransparency(Instance);
 			return r;
 		}
 		
 		public static void SetTransparency(int Instance, uint AValue)
 		{
-			Module1.cey(Instance, AValue);
+			Module1.TVLFire_SetTransparency(Instance, AValue);
 		}
 		
 		public static uint GetIterations(int Instance)
 		{
-			uint r = Module1.cez(Instance);
+			uint r = Module1.TVLFire_GetIterations(Instance);
 			return r;
 		}
 		
 		public static void SetIterations(int Instance, uint AValue)
 		{
-			Module1.cfa(Instance, AValue);
+			Module1.TVLFire_SetIterations(Instance, AValue);
 		}
 		
 		public static uint GetRightOffset(int Instance)
 		{
-			uint r = Module1.cfb(Instance);
+			uint r = Module1.TVLFire_GetRightOffset(Instance);
 			return r;
 		}
 		
 		public static void SetRightOffset(int Instance, uint AValue)
 		{
-			Module1.cfc(Instance, AValue);
+			Module1.TVLFire_SetRightOffset(Instance, AValue);
 		}
 		
 		public static uint GetLeftOffset(int Instance)
 		{
-			uint r = Module1.cfd(Instance);
+			uint r = Module1.TVLFire_GetLeftOffset(Instance);
 			return r;
 		}
 		
 		public static void SetLeftOffset(int Instance, uint AValue)
 		{
-			Module1.cfe(Instance, AValue);
+			Module1.TVLFire_SetLeftOffset(Instance, AValue);
 		}
 		
 		public static uint GetMinFire(int Instance)
 		{
-			uint r = Module1.cff(Instance);
+			uint r = Module1.TVLFire_GetMinFire(Instance);
 			return r;
 		}
 		
 		public static void SetMinFire(int Instance, uint AValue)
 		{
-			Module1.cfg(Instance, AValue);
+			Module1.TVLFire_SetMinFire(Instance, AValue);
 		}
 		
 		public static uint GetDistribution(int Instance)
 		{
-			uint r = Module1.cfh(Instance);
+			uint r = Module1.TVLFire_GetDistribution(Instance);
 			return r;
 		}
 		
 		public static void SetDistribution(int Instance, uint AValue)
 		{
-			Module1.cfi(Instance, AValue);
+			Module1.TVLFire_SetDistribution(Instance, AValue);
 		}
 		
 		public static uint GetReignitionPeriod(int Instance)
 		{
-			uint r = Module1.cfj(Instance);
+			uint r = Module1.TVLFire_GetReignitionPeriod(Instance);
 			return r;
 		}
 		
 		public static void SetReignitionPeriod(int Instance, uint AValue)
 		{
-			Module1.cfk(Instance, AValue);
+			Module1.TVLFire_SetReignitionPeriod(Instance, AValue);
 		}
 		
 		public static uint GetIgnitionPeriod(int Instance)
 		{
-			uint r = Module1.cfl(Instance);
+			uint r = Module1.TVLFire_GetIgnitionPeriod(Instance);
 			return r;
 		}
 		
 		public static void SetIgnitionPeriod(int Instance, uint AValue)
 		{
-			Module1.cfm(Instance, AValue);
+			Module1.TVLFire_SetIgnitionPeriod(Instance, AValue);
 		}
 		
 		public static uint GetDecay(int Instance)
 		{
-			uint r = Module1.cfn(Instance);
+			uint r = Module1.TVLFire_GetDecay(Instance);
 			return r;
 		}
 		
 		public static void SetDecay(int Instance, uint AValue)
 		{
-			Module1.cfo(Instance, AValue);
+			Module1.TVLFire_SetDecay(Instance, AValue);
 		}
 		
 		public static uint GetSmoothness(int Instance)
 		{
-			uint r = Module1.cfp(Instance);
+			uint r = Module1.TVLFire_GetSmoothness(Instance);
 			return r;
 		}
 		
 		public static void SetSmoothness(int Instance, uint AValue)
 		{
-			Module1.cfq(Instance, AValue);
+			Module1.TVLFire_SetSmoothness(Instance, AValue);
 		}
 		
 		public static int GetIncreaseStep(int Instance)
 		{
-			int r = Module1.cfr(Instance);
+			int r = Module1.TVLFire_GetIncreaseStep(Instance);
 			return r;
 		}
 		
 		public static void SetIncreaseStep(int Instance, int AValue)
 		{
-			Module1.cfs(Instance, AValue);
+			Module1.TVLFire_SetIncreaseStep(Instance, AValue);
 		}
 		
 		public static uint GetFlammability(int Instance)
 		{
-			uint r = Module1.cft(Instance);
+			uint r = Module1.TVLFire_GetFlammability(Instance);
 			return r;
 		}
 		
 		public static void SetFlammability(int Instance, uint AValue)
 		{
-			Module1.cfu(Instance, AValue);
+			Module1.TVLFire_SetFlammability(Instance, AValue);
 		}
 		
 		public static FireColor GetFireColor(int Instance)
 		{
-			FireColor r = (FireColor)Module1.cfv(Instance);
+			FireColor r = (FireColor)Module1.TVLFire_GetFireColor(Instance);
 			return r;
 		}
 		
 		public static void SetFireColor(int Instance, FireColor AValue)
 		{
-			Module1.cfw(Instance, (byte)(int)AValue);
+			Module1.TVLFire_SetFireColor(Instance, (byte)(int)AValue);
 		}
 	}
 	public class TVLFireLayer
@@ -441,216 +441,216 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 
 		public static void PourWater(int Instance, uint ACountDrops, uint ADropSize)
 		{
-			Module1.cfx(Instance, ACountDrops, ADropSize);
+			Module1.TVLFireLayer_PourWater(Instance, ACountDrops, ADropSize);
 		}
 		
 		public static void PourWaterAt(int Instance, uint APosition, uint ADropSize)
 		{
-			Module1.cfy(Instance, APosition, ADropSize);
+			Module1.TVLFireLayer_PourWaterAt(Instance, APosition, ADropSize);
 		}
 		
 		public static void Spark(int Instance, uint ACountSparks, uint ASparkSize)
 		{
-			Module1.cfz(Instance, ACountSparks, ASparkSize);
+			Module1.TVLFireLayer_Spark(Instance, ACountSparks, ASparkSize);
 		}
 		
 		public static void SparkAt(int Instance, uint APosition, uint ASparkSize)
 		{
-			Module1.cga(Instance, APosition, ASparkSize);
+			Module1.TVLFireLayer_SparkAt(Instance, APosition, ASparkSize);
 		}
 		
 		public static int GetSmooth(int Instance)
 		{
-			int r = Module1.cgb(Instance);
+			int r = Module1.TVLFireLayer_GetSmooth(Instance);
 			return r;
 		}
 		
 		public static void SetSmooth(int Instance, int AValue)
 		{
-			Module1.cgc(Instance, AValue);
+			Module1.TVLFireLayer_SetSmooth(Instance, AValue);
 		}
 		
 		public static uint GetHeatLimit(int Instance)
 		{
-			uint r = Module1.cgd(Instance);
+			uint r = Module1.TVLFireLayer_GetHeatLimit(Instance);
 			return r;
 		}
 		
 		public static void SetHeatLimit(int Instance, uint AValue)
 		{
-			Module1.cge(Instance, AValue);
+			Module1.TVLFireLayer_SetHeatLimit(Instance, AValue);
 		}
 		
 		public static int GetWind(int Instance)
 		{
-			int r = Module1.cgf(Instance);
+			int r = Module1.TVLFireLayer_GetWind(Instance);
 			return r;
 		}
 		
 		public static void SetWind(int Instance, int AValue)
 		{
-			Module1.cgg(Instance, AValue);
+			Module1.TVLFireLayer_SetWind(Instance, AValue);
 		}
 		
 		public static uint GetCornerSmooth(int Instance)
 		{
-			uint r = Module1.cgh(Instance);
+			uint r = Module1.TVLFireLayer_GetCornerSmooth(Instance);
 			return r;
 		}
 		
 		public static void SetCornerSmooth(int Instance, uint AValue)
 		{
-			Module1.cgi(Instance, AValue);
+			Module1.TVLFireLayer_SetCornerSmooth(Instance, AValue);
 		}
 		
 		public static uint GetTransparency(int Instance)
 		{
-			uint r = Module1.cgj(Instance);
+			uint r = Module1.TVLFireLayer_GetTransparency(Instance);
 			return r;
 		}
 		
 		public static void SetTransparency(int Instance, uint AValue)
 		{
-			Module1.cgk(Instance, AValue);
+			Module1.TVLFireLayer_SetTransparency(Instance, AValue);
 		}
 		
 		public static uint GetIterations(int Instance)
 		{
-			uint r = Module1.cgl(Instance);
+			uint r = Module1.TVLFireLayer_GetIterations(Instance);
 			return r;
 		}
 		
 		public static void SetIterations(int Instance, uint AValue)
 		{
-			Module1.cgm(Instance, AValue);
+			Module1.TVLFireLayer_SetIterations(Instance, AValue);
 		}
 		
 		public static uint GetRightOffset(int Instance)
 		{
-			uint r = Module1.cgn(Instance);
+			uint r = Module1.TVLFireLayer_GetRightOffset(Instance);
 			return r;
 		}
 		
 		public static void SetRightOffset(int Instance, uint AValue)
 		{
-			Module1.cgo(Instance, AValue);
+			Module1.TVLFireLayer_SetRightOffset(Instance, AValue);
 		}
 		
 		public static uint GetLeftOffset(int Instance)
 		{
-			uint r = Module1.cgp(Instance);
+			uint r = Module1.TVLFireLayer_GetLeftOffset(Instance);
 			return r;
 		}
 		
 		public static void SetLeftOffset(int Instance, uint AValue)
 		{
-			Module1.cgq(Instance, AValue);
+			Module1.TVLFireLayer_SetLeftOffset(Instance, AValue);
 		}
 		
 		public static uint GetMinFire(int Instance)
 		{
-			uint r = Module1.cgr(Instance);
+			uint r = Module1.TVLFireLayer_GetMinFire(Instance);
 			return r;
 		}
 		
 		public static void SetMinFire(int Instance, uint AValue)
 		{
-			Module1.cgs(Instance, AValue);
+			Module1.TVLFireLayer_SetMinFire(Instance, AValue);
 		}
 		
 		public static uint GetDistribution(int Instance)
 		{
-			uint r = Module1.cgt(Instance);
+			uint r = Module1.TVLFireLayer_GetDistribution(Instance);
 			return r;
 		}
 		
 		public static void SetDistribution(int Instance, uint AValue)
 		{
-			Module1.cgu(Instance, AValue);
+			Module1.TVLFireLayer_SetDistribution(Instance, AValue);
 		}
 		
 		public static uint GetReignitionPeriod(int Instance)
 		{
-			uint r = Module1.cgv(Instance);
+			uint r = Module1.TVLFireLayer_GetReignitionPeriod(Instance);
 			return r;
 		}
 		
 		public static void SetReignitionPeriod(int Instance, uint AValue)
 		{
-			Module1.cgw(Instance, AValue);
+			Module1.TVLFireLayer_SetReignitionPeriod(Instance, AValue);
 		}
 		
 		public static uint GetIgnitionPeriod(int Instance)
 		{
-			uint r = Module1.cgx(Instance);
+			uint r = Module1.TVLFireLayer_GetIgnitionPeriod(Instance);
 			return r;
 		}
 		
 		public static void SetIgnitionPeriod(int Instance, uint AValue)
 		{
-			Module1.cgy(Instance, AValue);
+			Module1.TVLFireLayer_SetIgnitionPeriod(Instance, AValue);
 		}
 		
 		public static uint GetDecay(int Instance)
 		{
-			uint r = Module1.cgz(Instance);
+			uint r = Module1.TVLFireLayer_GetDecay(Instance);
 			return r;
 		}
 		
 		public static void SetDecay(int Instance, uint AValue)
 		{
-			Module1.cha(Instance, AValue);
+			Module1.TVLFireLayer_SetDecay(Instance, AValue);
 		}
 		
 
 		public static uint GetSmoothness(int Instance)
 		{
-			uint r = Module1.chb(Instance);
+			uint r = Module1.TVLFireLayer_GetSmoothness(Instance);
 			return r;
 		}
 		
 		public static void SetSmoothness(int Instance, uint AValue)
 		{
-			Module1.chc(Instance, AValue);
+			Module1.TVLFireLayer_SetSmoothness(Instance, AValue);
 		}
 		
 		public static int GetIncreaseStep(int Instance)
 		{
-			int r = Module1.chd(Instance);
+			int r = Module1.TVLFireLayer_GetIncreaseStep(Instance);
 			return r;
 		}
 		
 		public static void SetIncreaseStep(int Instance, int AValue)
 		{
-			Module1.che(Instance, AValue);
+			Module1.TVLFireLayer_SetIncreaseStep(Instance, AValue);
 		}
 		
 		public static uint GetFlammability(int Instance)
 		{
-			uint r = Module1.chf(Instance);
+			uint r = Module1.TVLFireLayer_GetFlammability(Instance);
 			return r;
 		}
 		
 		public static void SetFlammability(int Instance, uint AValue)
 		{
-			Module1.chg(Instance, AValue);
+			Module1.TVLFireLayer_SetFlammability(Instance, AValue);
 		}
 		
 		public static FireColor GetFireColor(int Instance)
 		{
-			FireColor r = (FireColor)Module1.chh(Instance);
+			FireColor r = (FireColor)Module1.TVLFireLayer_GetFireColor(Instance);
 			return r;
 		}
 		
 		public static void SetFireColor(int Instance, FireColor AValue)
 		{
-			Module1.chi(Instance, (byte)(int)AValue);
+			Module1.TVLFireLayer_SetFireColor(Instance, (byte)(int)AValue);
 		}
 	}
 	public class TVLFishEye
@@ -658,7 +658,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -667,7 +667,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -676,7 +676,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -685,13 +685,13 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 		
 		public static uint GetCount(int Instance)
 		{
-			uint r = Module1.chl(Instance);
+			uint r = Module1.TVLFrameQueue_GetCount(Instance);
 			return r;
 		}
 	}
@@ -702,7 +702,7 @@ namespace Ixvotix.VideoLab.Native
 		{
 			int r;
 			string text = null;
-			r = Module1.bqg(Instance);
+			r = Module1.TVLFreeFrameParameter_GetDisplayValueProp(Instance);
 			string result;
 			if (r != 0)
 			{
@@ -720,42 +720,42 @@ namespace Ixvotix.VideoLab.Native
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool IntGetAsBoolean(int Instance)
 		{
-			bool r = Module1.chm(Instance);
+			bool r = Module1.TVLFreeFrameParameter_IntGetAsBoolean(Instance);
 			return r;
 		}
 		
 		public static void IntSetAsBoolean(int Instance, [MarshalAs(UnmanagedType.U1)] bool Value)
 		{
-			Module1.chn(Instance, Value);
+			Module1.TVLFreeFrameParameter_IntSetAsBoolean(Instance, Value);
 		}
 		
 		public static int IntGetAsInteger(int Instance)
 		{
-			int r = Module1.cho(Instance);
+			int r = Module1.TVLFreeFrameParameter_IntGetAsInteger(Instance);
 			return r;
 		}
 		
 		public static void IntSetAsInteger(int Instance, int Value)
 		{
-			Module1.chp(Instance, Value);
+			Module1.TVLFreeFrameParameter_IntSetAsInteger(Instance, Value);
 		}
 		
 		public static float IntGetAsSingle(int Instance)
 		{
-			float r = Module1.chq(Instance);
+			float r = Module1.TVLFreeFrameParameter_IntGetAsSingle(Instance);
 			return r;
 		}
 		
 		public static void IntSetAsSingle(int Instance, float Value)
 		{
-			Module1.chr(Instance, Value);
+			Module1.TVLFreeFrameParameter_IntSetAsSingle(Instance, Value);
 		}
 		
 		public static unsafe string IntGetAsString(int Instance)
 		{
 			int r;
 			string text = null;
-			r = Module1.bqh(Instance);
+			r = Module1.TVLFreeFrameParameter_IntGetAsString(Instance);
 			string result;
 			if (r != 0)
 			{
@@ -773,7 +773,7 @@ namespace Ixvotix.VideoLab.Native
 		public static unsafe void IntSetAsString(int Instance, string Value)
 		{
 			sbyte* r = Module1.AllocAnsiString(Value);
-			Module1.chs(Instance, r);
+			Module1.TVLFreeFrameParameter_IntSetAsString(Instance, r);
 			IntPtr s = new IntPtr((void*)r);
 			Marshal.FreeHGlobal(s);
 		}
@@ -782,7 +782,7 @@ namespace Ixvotix.VideoLab.Native
 		{
 			int r;
 			string text = null;
-			r = Module1.bqi(Instance);
+			r = Module1.TVLFreeFrameParameter_GetVC_Name(Instance);
 			string result;
 			if (r != 0)
 			{
@@ -802,23 +802,23 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static void Clear(int Instance)
 		{
-			Module1.cht(Instance);
+			Module1.TVLFreeFrameParameters_Clear(Instance);
 		}
 		
 		public static void Add(int Instance, int AItem)
 		{
-			Module1.chu(Instance, AItem);
+			Module1.TVLFreeFrameParameters_Add(Instance, AItem);
 		}
 		
 		public static int GetCount(int Instance)
 		{
-			int r = Module1.chv(Instance);
+			int r = Module1.TVLFreeFrameParameters_GetCount(Instance);
 			return r;
 		}
 		
 		public static int GetItem(int Instance, int Index)
 		{
-			int r = Module1.chw(Instance, Index);
+			int r = Module1.TVLFreeFrameParameters_GetItem(Instance, Index);
 			return r;
 		}
 	}
@@ -827,26 +827,26 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool GetHasExtendedInfo(int Instance)
 		{
-			bool r = Module1.chx(Instance);
+			bool r = Module1.TVLFreeFrame_GetHasExtendedInfo(Instance);
 			return r;
 		}
 		
 		public static uint GetMajorVertion(int Instance)
 		{
-			uint r = Module1.chy(Instance);
+			uint r = Module1.TVLFreeFrame_GetMajorVertion(Instance);
 			return r;
 		}
 		
 		public static uint GetMinorVertion(int Instance)
 		{
-			uint r = Module1.chz(Instance);
+			uint r = Module1.TVLFreeFrame_GetMinorVertion(Instance);
 			return r;
 		}
 		
@@ -854,7 +854,7 @@ namespace Ixvotix.VideoLab.Native
 		{
 			int r;
 			string text = null;
-			r = Module1.bqp(Instance);
+			r = Module1.TVLFreeFrame_GetAbout(Instance);
 			string result;
 			if (r != 0)
 			{
@@ -873,7 +873,7 @@ namespace Ixvotix.VideoLab.Native
 		{
 			int r;
 			string text = null;
-			r = Module1.bqq(Instance);
+			r = Module1.TVLFreeFrame_GetDescription(Instance);
 			string result;
 			if (r != 0)
 			{
@@ -890,7 +890,7 @@ namespace Ixvotix.VideoLab.Native
 		
 		public static FFOptimizedFor GetVC_OptimizedFor(int Instance)
 		{
-			FFOptimizedFor r = (FFOptimizedFor)Module1.cia(Instance);
+			FFOptimizedFor r = (FFOptimizedFor)Module1.TVLFreeFrame_GetVC_OptimizedFor(Instance);
 			return r;
 		}
 	}
@@ -899,7 +899,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -912,7 +912,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -921,7 +921,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -930,7 +930,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -939,7 +939,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -948,7 +948,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -957,7 +957,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -966,7 +966,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -975,7 +975,7 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -991,24 +991,24 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static void Flush(int Instance)
 		{
-			Module1.cid(Instance);
+			Module1.TVLQueuedInputItem_Flush(Instance);
 		}
 		
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool GetActive(int Instance)
 		{
-			bool r = Module1.cie(Instance);
+			bool r = Module1.TVLQueuedInputItem_GetActive(Instance);
 			return r;
 		}
 		
 		public static void SetActive(int Instance, [MarshalAs(UnmanagedType.U1)] bool AValue)
 		{
-			Module1.cif(Instance, AValue);
+			Module1.TVLQueuedInputItem_SetActive(Instance, AValue);
 		}
 		
 		public static uint GetVideoQueueDepth(int Instance)
 		{
-			uint r = Module1.cig(Instance);
+			uint r = Module1.TVLQueuedInputItem_GetVideoQueueDepth(Instance);
 			return r;
 		}
 	}
@@ -1021,19 +1021,19 @@ namespace Ixvotix.VideoLab.Native
 		internal struct TLPCompRegisterClass__ { }
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 		
 		public static int GetActiveChannelIndex(int Instance)
 		{
-			int r = Module1.cih(Instance);
+			int r = Module1.TVLQueuedSwitch_GetActiveChannelIndex(Instance);
 			return r;
 		}
 		
 		public static void SetActiveChannelIndex(int Instance, int Value)
 		{
-			Module1.cii(Instance, Value);
+			Module1.TVLQueuedSwitch_SetActiveChannelIndex(Instance, Value);
 		}
 	}
 }

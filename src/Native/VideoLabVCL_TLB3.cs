@@ -29,7 +29,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -38,26 +38,26 @@ namespace Ixvotix.VideoLab.Native
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool ShowDialog(int Instance)
 		{
-			bool r = Module1.cij(Instance);
+			bool r = Module1.TVLRectKernel_ShowDialog(Instance);
 			return r;
 		}
 		
 		public static float GetItem(int Instance, uint X, uint Y)
 		{
-			float r = Module1.cik(Instance, X, Y);
+			float r = Module1.TVLRectKernel_GetItem(Instance, X, Y);
 			return r;
 		}
 		
 		public static void SetItem(int Instance, uint X, uint Y, float Value)
 		{
-			Module1.cil(Instance, X, Y, Value);
+			Module1.TVLRectKernel_SetItem(Instance, X, Y, Value);
 		}
 	}
 	public class TVLRectKernelFilter
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -68,13 +68,13 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 		
 		public static void DropAt(int Instance, int x, int y, int radius, float depth)
 		{
-			Module1.cim(Instance, x, y, radius, depth);
+			Module1.TVLRipple_DropAt(Instance, x, y, radius, depth);
 		}
 	}
 	public class TVLRotateOffset
@@ -84,7 +84,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -98,7 +98,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -106,7 +106,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -114,7 +114,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -122,7 +122,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -139,7 +139,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -153,7 +153,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -161,7 +161,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -169,7 +169,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -177,7 +177,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -185,7 +185,7 @@ namespace Ixvotix.VideoLab.Native
 	{
 		public static int _LoagVCLLibrary_()
 		{
-			int r = Module1.bdy();
+			int r = Module1.LoadVclLibrary();
 			return r;
 		}
 	}
@@ -194,13 +194,13 @@ namespace Ixvotix.VideoLab.Native
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool GetEnabled(int Instance)
 		{
-			bool r = Module1.cir(Instance);
+			bool r = Module1.TVLVideoMixerChannelItem_GetEnabled(Instance);
 			return r;
 		}
 		
 		public static void SetEnabled(int Instance, [MarshalAs(UnmanagedType.U1)] bool AValue)
 		{
-			Module1.cis(Instance, AValue);
+			Module1.TVLVideoMixerChannelItem_SetEnabled(Instance, AValue);
 		}
 	}
 	public class TVLVideoMixerChannels

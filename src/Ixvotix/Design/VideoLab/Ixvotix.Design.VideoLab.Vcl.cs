@@ -7,7 +7,7 @@ namespace Ixvotix.Design.VideoLab
 		public LocalControlDesigner() : 
 				base()
 		{
-			Module1.bdz();
+			Module1.LoadVclDesignLibrary();
 		}
 
 	}
@@ -17,7 +17,7 @@ namespace Ixvotix.Design.VideoLab
 		public LocalComponentDesigner() : 
 				base()
 		{
-			Module1.bdz();
+			Module1.LoadVclDesignLibrary();
 		}
 
 	}
@@ -27,7 +27,7 @@ namespace Ixvotix.Design.VideoLab
 		public LocalPropertyEditor() : 
 				base()
 		{
-			Module1.bdz();
+			Module1.LoadVclDesignLibrary();
 		}
 
 	}
