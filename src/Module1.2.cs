@@ -827,8 +827,8 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The only resolver here that falls back to cek. A name missing from this package is answered by
-  /// cek's result, unchanged.
+  /// The only resolver here that falls back to ResolveDvdVideoPreviewBaseFunction. A name missing from this package is answered by
+  /// ResolveDvdVideoPreviewBaseFunction's result, unchanged.
   /// </summary>
   internal static unsafe int ResolveDvdVideoPreviewFunction( sbyte *function_name )
   {
@@ -840,7 +840,7 @@ internal partial class Module1
     }
     else
     {
-      return_value = cek(function_name);
+      return_value = ResolveDvdVideoPreviewBaseFunction(function_name);
     }
     return return_value;
   }

@@ -14,7 +14,7 @@ namespace System.Runtime.CompilerServices
 	}
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
 	/// <summary>
 	/// The language-support block of the module's start: the slot that holds the message a failed
@@ -56,36 +56,36 @@ partial class Module1
 	static __enative_startup_state __native_startup_state;
 	
 	/// <summary>
-	/// ub: the per-process part has run; uc: the module has started; ud: the native part has run;
-	/// um: the native part ran from the module's start and needs the C runtime's exit.
+	/// Whether the per-process part has run, the module has started, the native part has run, and
+	/// the native part ran from the module's start and so needs the C runtime's exit.
 	/// </summary>
-	static bool ub, uc, ud, um;
+	static bool ProcessPartDone, ModuleStarted, NativePartDone, NativeNeedsExit;
 	
 	/// <summary>
 	/// The number of domains the module has started in.
 	/// </summary>
-	static int ue;
+	static int DomainCount;
 	
 	/// <summary>
-	/// Nonzero once the initializers have run in this domain; ExitCode is set once the exit
+	/// Nonzero once the initializers have run in this domain; Exited is set once the exit
 	/// callbacks have run.
 	/// </summary>
-	static int RetryCount, ExitCode;
+	static int Initialized, Exited;
 	static bool IsRunning;
-	static b.Progress.State LastState, NextState, InitialState, CurrentState;
+	static CrtImplementationDetails.Progress.State LastState, NextState, InitialState, CurrentState;
 	
 	/// <summary>
 	/// The handle of the lock object that guards the exit tables, and its reference count.
 	/// </summary>
-	static int FiberPointer, FiberId;
+	static int LockHandle, LockReferences;
 	
 	/// <summary>
-	/// The exit tables: begin, end and size of the process's (ur, us, uq) and the domain's. Their
-	/// entries are function pointers; the tables are kept as void* because Mono cannot load a field
-	/// typed as a pointer to function pointers.
+	/// The exit tables: begin, end and size of the process's and of the domain's. Their entries
+	/// are function pointers; the tables are kept as void* because Mono cannot load a field typed
+	/// as a pointer to function pointers.
 	/// </summary>
-	static unsafe void* ur, us, __onexitbegin_app_domain, __onexitend_app_domain;
-	static uint uq, __exit_list_size_app_domain;
+	static unsafe void* __onexitbegin_m, __onexitend_m, __onexitbegin_app_domain, __onexitend_app_domain;
+	static uint __exit_list_size, __exit_list_size_app_domain;
 	
 	/// <summary>
 	/// Starts the module on the first use of the library.
@@ -93,14 +93,14 @@ partial class Module1
 	[System.Runtime.CompilerServices.ModuleInitializer]
 	internal static unsafe void StartModule()
 	{
-		b.LanguageSupport languageSupport;
+		CrtImplementationDetails.LanguageSupport languageSupport;
 		ConstructLanguageSupport(&languageSupport);
 		try
 		{
 			InitializeDefaultDomain(&languageSupport);
 			InitializeModule(&languageSupport);
 			RegisterUnloadEvents(&languageSupport);
-			uc = true;
+			ModuleStarted = true;
 		}
 		finally
 		{
@@ -109,9 +109,9 @@ partial class Module1
 	}
 	
 	/// <summary>
-	/// The module has no per-process initializers: all of them run per domain (bcv).
+	/// The module has no per-process initializers: all of them run per domain (RunInitializers).
 	/// </summary>
-	static bool bcd()
+	static bool HasProcessInitializers()
 	{
 		return false;
 	}
@@ -119,7 +119,7 @@ partial class Module1
 	/// <summary>
 	/// The module's native part is the video library.
 	/// </summary>
-	static bool bce()
+	static bool HasNativePart()
 	{
 		return true;
 	}
@@ -127,19 +127,19 @@ partial class Module1
 	/// <summary>
 	/// The default domain's part of the start: loads the native library once per process.
 	/// </summary>
-	static void bch()
+	static void InitializeNativePart()
 	{
 		if (NeedsNativeInitialization())
 		{
 			LoadVclLibrary();
-			ud = true;
+			NativePartDone = true;
 		}
 	}
 	
 	/// <summary>
 	/// Runs the module's initializers: the exit tables, then every class's registration.
 	/// </summary>
-	static unsafe void bcv(b.LanguageSupport* languageSupport)
+	static unsafe void RunInitializers(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		_initatexit_m();
 		_initatexit_app_domain();
@@ -236,31 +236,31 @@ partial class Module1
 		RegisterQueuedInputItemClass(null);
 		RegisterQueuedInputsClass(null);
 		RegisterQueuedSwitchClass(null);
-		RetryCount = 1;
+		Initialized = 1;
 	}
 	
 	/// <summary>
 	/// The last domain has unloaded: runs the process's exit callbacks.
 	/// </summary>
-	static unsafe void bcy()
+	static unsafe void RunProcessExitCallbacks()
 	{
 		NativeExitCallback(null);
 	}
 	
-	static void bdk(object value)
+	static void AllocLockHandle(object value)
 	{
-		FiberPointer = ((IntPtr)GCHandle.Alloc(value)).ToInt32();
+		LockHandle = ((IntPtr)GCHandle.Alloc(value)).ToInt32();
 	}
 	
-	static object bdl()
+	static object GetLockObject()
 	{
-		return FiberPointer == 0 ? null : GCHandle.FromIntPtr(new IntPtr(FiberPointer)).Target;
+		return LockHandle == 0 ? null : GCHandle.FromIntPtr(new IntPtr(LockHandle)).Target;
 	}
 	
-	static void bdm()
+	static void FreeLockHandle()
 	{
-		GCHandle.FromIntPtr(new IntPtr(FiberPointer)).Free();
-		FiberPointer = 0;
+		GCHandle.FromIntPtr(new IntPtr(LockHandle)).Free();
+		LockHandle = 0;
 	}
 	
 	static unsafe void* _encode_pointer(void* pointer)
@@ -275,7 +275,7 @@ partial class Module1
 	
 	static unsafe void _exit_callback()
 	{
-		RunExitTable(ref ur, ref us);
+		RunExitTable(ref __onexitbegin_m, ref __onexitend_m);
 	}
 	
 	/// <summary>
@@ -302,12 +302,12 @@ partial class Module1
 	[DllImport("libc")]
 	static extern int fflush(IntPtr stream);
 	
-	static void bxh(string message, Exception innerException)
+	static void ThrowLoadFailure(string message, Exception innerException)
 	{
 		throw new InvalidOperationException(message, innerException);
 	}
 	
-	static void bxj(Exception innerException, Exception cleanupException)
+	static void ThrowCleanupFailure(Exception innerException, Exception cleanupException)
 	{
 		throw new AggregateException(innerException, cleanupException);
 	}
@@ -315,7 +315,7 @@ partial class Module1
 	/// <summary>
 	/// Runs handler when the domain unloads; for the default domain that is when the process exits.
 	/// </summary>
-	static void bxk(EventHandler handler)
+	static void AddUnloadHandler(EventHandler handler)
 	{
 		AppDomain.CurrentDomain.DomainUnload += handler;
 		AppDomain.CurrentDomain.ProcessExit += handler;
@@ -401,72 +401,72 @@ partial class Module1
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bwr(sbyte* function_name)
+	internal static unsafe int ResolveCylinderBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxd(sbyte* function_name)
+	internal static unsafe int ResolveCombineBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxg(sbyte* function_name)
+	internal static unsafe int ResolveColorMergeBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxm(sbyte* function_name)
+	internal static unsafe int ResolveApplyMaskBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxn(sbyte* function_name)
+	internal static unsafe int ResolveASFBroadcastBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxo(sbyte* function_name)
+	internal static unsafe int ResolveASFLoggerBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxp(sbyte* function_name)
+	internal static unsafe int ResolveBoxFilterBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bxs(sbyte* function_name)
+	internal static unsafe int ResolveFilterBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bym(sbyte* function_name)
+	internal static unsafe int ResolveColorSplitBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int byw(sbyte* function_name)
+	internal static unsafe int ResolveDirectShowFilterBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int byx(sbyte* function_name)
+	internal static unsafe int ResolveDSVideoFilterBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bzm(sbyte* function_name)
+	internal static unsafe int ResolveDSVideoOutputDeviceItemBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int bzn(sbyte* function_name)
+	internal static unsafe int ResolveDSVideoOutputDeviceBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}
 	
-	internal static unsafe int cek(sbyte* function_name)
+	internal static unsafe int ResolveDvdVideoPreviewBaseFunction(sbyte* function_name)
 	{
 		return ResolveBasePersistentFunction(function_name);
 	}

@@ -95,8 +95,8 @@ internal partial class Module1 {
         internal static bool NeedsNativeInitialization()
         {
             int result;
-            if ((bcd() && ! (ub))
-                        || (bce() && ! (ud)
+            if ((HasProcessInitializers() && ! (ProcessPartDone))
+                        || (HasNativePart() && ! (NativePartDone)
                         && ((int)(__native_startup_state) == 0)))
             {
                 result = 1;
@@ -111,17 +111,17 @@ internal partial class Module1 {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool GetInitFlag()
         {
-            return uc;
+            return ModuleStarted;
         }
         
-        internal static void ResetRetryCount()
+        internal static void ResetInitialized()
         {
-            RetryCount = 0;
+            Initialized = 0;
         }
         
-        internal static void ResetExitCode()
+        internal static void ResetExited()
         {
-            ExitCode = 0;
+            Exited = 0;
         }
         
         internal static void ResetRunning()
@@ -130,37 +130,37 @@ internal partial class Module1 {
         }
         internal static void ResetLastState()
         {
-            LastState = default(b.Progress.State);
+            LastState = default(CrtImplementationDetails.Progress.State);
         }
         
         internal static void ResetNextState()
         {
-            NextState = default(b.Progress.State);
+            NextState = default(CrtImplementationDetails.Progress.State);
         }
         
         internal static void ResetInitialState()
         {
-            InitialState = default(b.Progress.State);
+            InitialState = default(CrtImplementationDetails.Progress.State);
         }
         
         internal static void ResetCurrentState()
         {
-            CurrentState = default(b.Progress.State);
+            CurrentState = default(CrtImplementationDetails.Progress.State);
         }
 
-        internal unsafe static void InitializeDefaultDomain(b.LanguageSupport* languageSupport)
+        internal unsafe static void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* languageSupport)
         {
             NativeSlot* slot = ((NativeSlot*) languageSupport);
             SetSlotMessage(slot, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-            bch();
+            InitializeNativePart();
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        unsafe internal static void RegisterUnloadEvents(b.LanguageSupport* languageSupport)
+        unsafe internal static void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* languageSupport)
         {
             NativeSlot* slot = ((NativeSlot*) languageSupport);
             SetSlotMessage(slot, "The C++ module failed to load during registration for the unload events.\n");
-            bxk(new System.EventHandler(OnDomainUnload));
+            AddUnloadHandler(new System.EventHandler(OnDomainUnload));
         }
         
         internal static void InvokeAppExitCallback()
@@ -171,14 +171,14 @@ internal partial class Module1 {
         unsafe internal static int NativeExitCallback(void* cookie)
         {
             _exit_callback();
-            ub = false;
-            if (um)
+            ProcessPartDone = false;
+            if (NativeNeedsExit)
             {
                 _cexit();
                 __native_startup_state = default(__enative_startup_state);
-                um = false;
+                NativeNeedsExit = false;
             }
-            ud = false;
+            NativePartDone = false;
             return 0;
         }
 
@@ -186,41 +186,41 @@ internal partial class Module1 {
         [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
         internal static void OnDomainUnload(object source, System.EventArgs arguments)
         {
-            if (((RetryCount != 0)
-                        && (System.Threading.Interlocked.Exchange(ref ExitCode, 1) == 0)))
+            if (((Initialized != 0)
+                        && (System.Threading.Interlocked.Exchange(ref Exited, 1) == 0)))
             {
-                bool isLastReference = (System.Threading.Interlocked.Decrement(ref ue) == 0);
+                bool isLastReference = (System.Threading.Interlocked.Decrement(ref DomainCount) == 0);
                 _app_exit_callback();
                 if (isLastReference)
                 {
-                    bcy();
+                    RunProcessExitCallbacks();
                 }
             }
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
         [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-        unsafe internal static void CleanupAfterFailure(b.LanguageSupport* languageSupport, System.Exception innerException)
+        unsafe internal static void CleanupAfterFailure(CrtImplementationDetails.LanguageSupport* languageSupport, System.Exception innerException)
         {
             try
             {
-                bool isLastReference = (((System.Threading.Interlocked.Decrement(ref ue) == 0)
+                bool isLastReference = (((System.Threading.Interlocked.Decrement(ref DomainCount) == 0)
                             ? 1 : 0) != 0);
                 InvokeAppExitCallback();
                 if (isLastReference)
                 {
-                    bcy();
+                    RunProcessExitCallbacks();
                 }
             }
             catch (System.Exception cleanupException)
             {
-                bxj(innerException, cleanupException);
+                ThrowCleanupFailure(innerException, cleanupException);
             }
         }
 
         [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
         [System.Diagnostics.DebuggerStepThrough()]
-        unsafe internal static void InitializeModule(b.LanguageSupport* languageSupport)
+        unsafe internal static void InitializeModule(CrtImplementationDetails.LanguageSupport* languageSupport)
         {
             bool incremented = false;
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
@@ -234,10 +234,10 @@ internal partial class Module1 {
                 }
                 finally
                 {
-                    System.Threading.Interlocked.Increment(ref ue);
+                    System.Threading.Interlocked.Increment(ref DomainCount);
                     incremented = true;
                 }
-                bcv(languageSupport);
+                RunInitializers(languageSupport);
             }
             catch (System.Exception failure)
             {
@@ -245,17 +245,17 @@ internal partial class Module1 {
                 {
                     CleanupAfterFailure(languageSupport, failure);
                 }
-                bxh(GetSlotMessage(((NativeSlot*) languageSupport)), failure);
+                ThrowLoadFailure(GetSlotMessage(((NativeSlot*) languageSupport)), failure);
             }
         }
 
-        unsafe internal static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* languageSupport)
+        unsafe internal static CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* languageSupport)
         {
             AllocateSlot(((NativeSlot*) languageSupport));
             return languageSupport;
         }
         
-        unsafe internal static void DestructLanguageSupport(b.LanguageSupport* languageSupport)
+        unsafe internal static void DestructLanguageSupport(CrtImplementationDetails.LanguageSupport* languageSupport)
         {
             FreeSlot(((NativeSlot*) languageSupport));
         }
@@ -294,21 +294,21 @@ internal partial class Module1 {
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        unsafe internal static System.ValueType GetFiberHandle()
+        unsafe internal static System.ValueType GetLockHandle()
         {
-            if (FiberPointer != null)
+            if (LockHandle != null)
             {
-                System.IntPtr pointer = new System.IntPtr(((void*) (FiberPointer)));
+                System.IntPtr pointer = new System.IntPtr(((void*) (LockHandle)));
                 return ((System.ValueType) (System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer)));
             }
             return null;
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
-        unsafe internal static void SetFiberObject(object value)
+        unsafe internal static void SetLockObject(object value)
         {
-            FiberPointer = 0;
-            bdk(value);
+            LockHandle = 0;
+            AllocLockHandle(value);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
@@ -316,7 +316,7 @@ internal partial class Module1 {
         internal static bool HasLock()
         {
             int result;
-            if (bdl() == null)
+            if (GetLockObject() == null)
             {
                 result = 0;
             }
@@ -333,33 +333,33 @@ internal partial class Module1 {
             if ((!HasLock()))
             {
                 object lockObject = new object();
-                FiberPointer = 0;
-                bdk(lockObject);
-                FiberId = 0;
+                LockHandle = 0;
+                AllocLockHandle(lockObject);
+                LockReferences = 0;
             }
-            FiberId = (FiberId + 1);
+            LockReferences = (LockReferences + 1);
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
         internal static void ReleaseLockReference()
         {
-            FiberId = (FiberId - 1);
-            if ((FiberId == 0))
+            LockReferences = (LockReferences - 1);
+            if ((LockReferences == 0))
             {
-                bdm();
+                FreeLockHandle();
             }
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
         internal static void EnterLock()
         {
-            System.Threading.Monitor.Enter(bdl());
+            System.Threading.Monitor.Enter(GetLockObject());
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         internal static void ExitLock()
         {
-            System.Threading.Monitor.Exit(bdl());
+            System.Threading.Monitor.Exit(GetLockObject());
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
@@ -369,7 +369,7 @@ internal partial class Module1 {
             bool result = false;
             if (HasLock())
             {
-                System.Threading.Monitor.Enter(bdl());
+                System.Threading.Monitor.Enter(GetLockObject());
                 result = true;
             }
             return result;
@@ -382,7 +382,7 @@ internal partial class Module1 {
             bool result = false;
             if (HasLock())
             {
-                System.Threading.Monitor.Exit(bdl());
+                System.Threading.Monitor.Exit(GetLockObject());
                 result = true;
             }
             return result;
@@ -399,10 +399,10 @@ internal partial class Module1 {
         [System.Diagnostics.DebuggerStepThrough()]
         internal static void DecrementLockReference()
         {
-            FiberId = (FiberId - 1);
-            if ((FiberId == 0))
+            LockReferences = (LockReferences - 1);
+            if ((LockReferences == 0))
             {
-                bdm();
+                FreeLockHandle();
             }
         }
 
@@ -414,9 +414,9 @@ internal partial class Module1 {
             if (EnsureLock() == expected)
             {
                 System.IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-                ur = ((delegate *<void>*) (_encode_pointer(buffer.ToPointer())));
-                us = ur;
-                uq = 32u;
+                __onexitbegin_m = ((delegate *<void>*) (_encode_pointer(buffer.ToPointer())));
+                __onexitend_m = __onexitbegin_m;
+                __exit_list_size = 32u;
                 result = 1;
             }
             return result;
@@ -439,7 +439,7 @@ internal partial class Module1 {
         [System.Diagnostics.DebuggerStepThrough()]
         internal static System.ModuleHandle GetThisModuleHandle()
         {
-            return typeof(b.ThisModule).Module.ModuleHandle;
+            return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
@@ -469,7 +469,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxd(function_name);
+                result = ResolveCombineBaseFunction(function_name);
             }
             return result;
         }
@@ -490,7 +490,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxm(function_name);
+                result = ResolveApplyMaskBaseFunction(function_name);
             }
             return result;
         }
@@ -511,7 +511,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxn(function_name);
+                result = ResolveASFBroadcastBaseFunction(function_name);
             }
             return result;
         }
@@ -532,7 +532,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxo(function_name);
+                result = ResolveASFLoggerBaseFunction(function_name);
             }
             return result;
         }
@@ -553,7 +553,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxp(function_name);
+                result = ResolveBoxFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -574,7 +574,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxs(function_name);
+                result = ResolveFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -595,7 +595,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxs(function_name);
+                result = ResolveFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -657,7 +657,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxs(function_name);
+                result = ResolveFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -698,7 +698,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxg(function_name);
+                result = ResolveColorMergeBaseFunction(function_name);
             }
             return result;
         }
@@ -719,7 +719,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bym(function_name);
+                result = ResolveColorSplitBaseFunction(function_name);
             }
             return result;
         }
@@ -740,7 +740,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bym(function_name);
+                result = ResolveColorSplitBaseFunction(function_name);
             }
             return result;
         }
@@ -803,7 +803,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxs(function_name);
+                result = ResolveFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -823,7 +823,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxd(function_name);
+                result = ResolveCombineBaseFunction(function_name);
             }
             return result;
         }
@@ -844,7 +844,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bwr(function_name);
+                result = ResolveCylinderBaseFunction(function_name);
             }
             return result;
         }
@@ -865,7 +865,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxs(function_name);
+                result = ResolveFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -886,7 +886,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bxs(function_name);
+                result = ResolveFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -906,7 +906,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = byw(function_name);
+                result = ResolveDirectShowFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -927,7 +927,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = byw(function_name);
+                result = ResolveDirectShowFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -990,7 +990,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = byx(function_name);
+                result = ResolveDSVideoFilterBaseFunction(function_name);
             }
             return result;
         }
@@ -1010,7 +1010,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bzm(function_name);
+                result = ResolveDSVideoOutputDeviceItemBaseFunction(function_name);
             }
             return result;
         }
@@ -1052,7 +1052,7 @@ internal partial class Module1 {
             }
             else
             {
-                result = bzn(function_name);
+                result = ResolveDSVideoOutputDeviceBaseFunction(function_name);
             }
             return result;
         }
