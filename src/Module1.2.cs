@@ -888,13 +888,13 @@ internal partial class Module1
   }
   /// <summary>
   /// Forwards a native change notification to managed code. The callback object is viewed as a
-  /// NativeHandle whose first int holds a GCHandle value, GetChangeNotifyTarget turns that into the
+  /// ChangeNotifyHandle whose first int holds a GCHandle value, GetChangeNotifyTarget turns that into the
   /// managed handler, and its Delegate receives P1, P2 and P3 in order. The slot must have been
   /// filled by AllocChangeNotifyHandle or CopyChangeNotifyHandle and not yet freed.
   /// </summary>
   internal static unsafe void InvokeDvdChangeNotify( Ixvotix.VideoLab.Native.VLDVDPlayer._CALLBACK_DVDChangeNotify_ *param0, int P1, int P2, int P3 )
   {
-    GetChangeNotifyTarget( (NativeHandle*)param0 ).Delegate( P1, P2, P3 );
+    GetChangeNotifyTarget( (ChangeNotifyHandle*)param0 ).Delegate( P1, P2, P3 );
   }
   /// <summary>
   /// Same teardown rule as the other Release methods: destroy always, delete only when bit 0 of
@@ -938,7 +938,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void InvokeDvdAvailableNotify( Ixvotix.VideoLab.Native.VLDVDPlayer._CALLBACK_DVDAvailableNotify_ *param0, int P1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool P2 )
   {
-    GetAvailableNotify( (NativeValue2*)param0 ).Delegate( P1, P2 );
+    GetAvailableNotify( (AvailableNotifyHandle*)param0 ).Delegate( P1, P2 );
   }
 
   /// <summary>
@@ -958,7 +958,7 @@ internal partial class Module1
   {
     // Passes two ints and the one-byte bool on to the handler found through the pointer, keeping
     // their order.
-    GetSubPictureChangeNotify( (NativeValue3*)param0 ).Delegate( P1, P2, P3 );
+    GetSubPictureChangeNotify( (SubPictureChangeNotifyHandle*)param0 ).Delegate( P1, P2, P3 );
   }
 
   /// <summary>
@@ -977,7 +977,7 @@ internal partial class Module1
   internal static unsafe void InvokeDvdFloatChangeNotify( Ixvotix.VideoLab.Native.VLDVDPlayer._CALLBACK_DVDFloatChangeNotify_ *param0, int P1, float P2 )
   {
     // P2 reaches the handler as a float, unchanged. No conversion or rounding happens here.
-    GetFloatChangeNotify( (NativeValue4*)param0 ).Delegate( P1, P2 );
+    GetFloatChangeNotify( (FloatChangeNotifyHandle*)param0 ).Delegate( P1, P2 );
   }
 
   /// <summary>
@@ -997,7 +997,7 @@ internal partial class Module1
   {
     // The three 64-bit values P2, P3 and P4 are forwarded in order after the int P1, so their full
     // range reaches the handler without truncation.
-    GetProgressEvent( (NativeValue5*)param0 ).Delegate( P1, P2, P3, P4 );
+    GetProgressEvent( (ProgressEventHandle*)param0 ).Delegate( P1, P2, P3, P4 );
   }
 
   /// <summary>
@@ -1016,7 +1016,7 @@ internal partial class Module1
   internal static unsafe void InvokeEventHandler( Ixvotix.VideoLab.Native.VLDVDPlayer._CALLBACK_EventHandler_ *param0, int P1 )
   {
     // The simplest forwarder: one int goes to the handler looked up from the callback object.
-    GetEventHandler( (NativeValue6*)param0 ).Delegate( P1 );
+    GetEventHandler( (EventHandlerHandle*)param0 ).Delegate( P1 );
   }
 
   /// <summary>
@@ -1036,7 +1036,7 @@ internal partial class Module1
   {
     // P2 is cast to DVDDomain. C# enum casts do not check the value, so an int with no named
     // member reaches the handler as that raw number.
-    GetDomainChangeNotify( (NativeValue7*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDDomain)P2 );
+    GetDomainChangeNotify( (DomainChangeNotifyHandle*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDDomain)P2 );
   }
 
   /// <summary>
@@ -1056,7 +1056,7 @@ internal partial class Module1
   {
     // The stop reason P2 is cast to DVDPBStopped without a range check, so unknown codes pass
     // through as bare values.
-    GetPlayStoppedNotify( (NativeValue8*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDPBStopped)P2 );
+    GetPlayStoppedNotify( (PlayStoppedNotifyHandle*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDPBStopped)P2 );
   }
 
   /// <summary>
@@ -1075,7 +1075,7 @@ internal partial class Module1
   internal static unsafe void InvokeDvdOptionsChangeNotify( Ixvotix.VideoLab.Native.VLDVDPlayer._CALLBACK_DVDOptionsChangeNotify_ *param0, int P1, int P2 )
   {
     // Both ints are forwarded unchanged. Neither is mapped to an enum here.
-    GetOptionsChangeNotify( (NativeValue9*)param0 ).Delegate( P1, P2 );
+    GetOptionsChangeNotify( (OptionsChangeNotifyHandle*)param0 ).Delegate( P1, P2 );
   }
 
   /// <summary>
@@ -1095,7 +1095,7 @@ internal partial class Module1
   {
     // Only the middle argument is typed, as DVDError. P1 and P3 pass through as plain ints, and an
     // error code outside the enum still arrives as its raw value.
-    GetErrorNotify( (NativeValue10*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDError)P2, P3 );
+    GetErrorNotify( (ErrorNotifyHandle*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDError)P2, P3 );
   }
 
   /// <summary>
@@ -1115,7 +1115,7 @@ internal partial class Module1
   {
     // Mirrors the error forwarder, with P2 cast to DVDWarning and P1 and P3 passed through
     // unchanged.
-    GetWarningNotify( (NativeValue11*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDWarning)P2, P3 );
+    GetWarningNotify( (WarningNotifyHandle*)param0 ).Delegate( P1, (Ixvotix.VideoLab.DVDWarning)P2, P3 );
   }
   /// <summary>
   /// Ties a managed change-notify handler to a native slot. GCHandle.Alloc with one argument makes
@@ -1124,10 +1124,10 @@ internal partial class Module1
   /// new handle that must be released once through FreeChangeNotifyHandle, or the handler stays
   /// reachable.
   /// </summary>
-  internal static unsafe NativeHandle *AllocChangeNotifyHandle( NativeHandle *result, Ixvotix.VideoLab.Native.VLDVDPlayer._DVDChangeNotifyBase_ _source )
+  internal static unsafe ChangeNotifyHandle *AllocChangeNotifyHandle( ChangeNotifyHandle *result, Ixvotix.VideoLab.Native.VLDVDPlayer._DVDChangeNotifyBase_ _source )
   {
-    System.IntPtr pinned_ptr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(_source);
-    *(int*)result = pinned_ptr.ToInt32();
+    System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(_source);
+    *(int*)result = handle.ToInt32();
     return result;
   }
   /// <summary>
@@ -1136,14 +1136,14 @@ internal partial class Module1
   /// freed separately, and freeing one leaves the other valid.
   /// </summary>
   [System.Runtime.CompilerServices.SpecialName]
-  internal static unsafe NativeHandle *CopyChangeNotifyHandle( NativeHandle *result, NativeHandle *_source )
+  internal static unsafe ChangeNotifyHandle *CopyChangeNotifyHandle( ChangeNotifyHandle *result, ChangeNotifyHandle *_source )
   {
     System.IntPtr _source_HandleReference = (System.IntPtr)(*(int*)_source);
-    System.IntPtr pinned_ptr;
+    System.IntPtr handle;
     System.Runtime.InteropServices.GCHandle _source_handle = (System.Runtime.InteropServices.GCHandle)_source_HandleReference;
     // Target is read from the source handle, so the source must still be allocated when this runs.
-    pinned_ptr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(_source_handle.Target);
-    *(int*)result = pinned_ptr.ToInt32();
+    handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(_source_handle.Target);
+    *(int*)result = handle.ToInt32();
     return result;
   }
   /// <summary>
@@ -1152,7 +1152,7 @@ internal partial class Module1
   /// exactly once.
   /// </summary>
   [System.Diagnostics.DebuggerStepThroughAttribute()]
-  internal static unsafe void FreeChangeNotifyHandle( NativeHandle *_source )
+  internal static unsafe void FreeChangeNotifyHandle( ChangeNotifyHandle *_source )
   {
     System.IntPtr _source_HandleReference = (System.IntPtr)(*(int*)_source);
     System.Runtime.InteropServices.GCHandle _source_handle = (System.Runtime.InteropServices.GCHandle)_source_HandleReference;
@@ -1166,7 +1166,7 @@ internal partial class Module1
   /// _DVDChangeNotifyBase_. The handle is neither freed nor changed. A target of another type makes
   /// the cast throw InvalidCastException, and a null target comes back as null.
   /// </summary>
-  internal static unsafe Ixvotix.VideoLab.Native.VLDVDPlayer._DVDChangeNotifyBase_ GetChangeNotifyTarget( NativeHandle *_source )
+  internal static unsafe Ixvotix.VideoLab.Native.VLDVDPlayer._DVDChangeNotifyBase_ GetChangeNotifyTarget( ChangeNotifyHandle *_source )
   {
     Ixvotix.VideoLab.Native.VLDVDPlayer._DVDChangeNotifyBase_ result;
     System.IntPtr _source_HandleReference = (System.IntPtr)(*(int*)_source);
@@ -1179,10 +1179,10 @@ internal partial class Module1
   /// must be released through FreeEmptyHandle.
   /// </summary>
   [System.Diagnostics.DebuggerStepThroughAttribute()]
-  internal static unsafe EmptyNativeHandle *AllocEmptyHandle( EmptyNativeHandle *result )
+  internal static unsafe EmptyHandle *AllocEmptyHandle( EmptyHandle *result )
   {
-    System.IntPtr pinned_ptr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
-    *(int*)result = pinned_ptr.ToInt32();
+    System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
+    *(int*)result = handle.ToInt32();
     return result;
   }
   /// <summary>
@@ -1190,7 +1190,7 @@ internal partial class Module1
   /// longer names one.
   /// </summary>
   [System.Diagnostics.DebuggerStepThroughAttribute()]
-  internal static unsafe void FreeEmptyHandle( EmptyNativeHandle *_source )
+  internal static unsafe void FreeEmptyHandle( EmptyHandle *_source )
   {
     System.IntPtr _source_HandleReference = (System.IntPtr)(*(int*)_source);
     System.Runtime.InteropServices.GCHandle _source_handle = (System.Runtime.InteropServices.GCHandle)_source_HandleReference;
@@ -1204,8 +1204,8 @@ internal partial class Module1
   /// </summary>
   internal static unsafe IntegerNotifyHandle *AllocIntegerChangeNotifyHandle( IntegerNotifyHandle *result, Ixvotix.VideoLab.Native.VLDVDPlayer._DVDIntegerChangeNotifyBase_ _source )
   {
-    System.IntPtr pinned_ptr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(_source);
-    *(int*)result = pinned_ptr.ToInt32();
+    System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(_source);
+    *(int*)result = handle.ToInt32();
     return result;
   }
 }

@@ -42,7 +42,7 @@ partial class Module1
 	
 	internal static unsafe void DestroyDvdChangeNotify(VLDVDPlayer._CALLBACK_DVDChangeNotify_* dispatcher)
 	{
-		FreeChangeNotifyHandle((NativeHandle*)dispatcher);
+		FreeChangeNotifyHandle((ChangeNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdIntegerChangeNotify(VLDVDPlayer._CALLBACK_DVDIntegerChangeNotify_* dispatcher)
@@ -52,103 +52,103 @@ partial class Module1
 	
 	internal static unsafe void DestroyDvdAvailableNotify(VLDVDPlayer._CALLBACK_DVDAvailableNotify_* dispatcher)
 	{
-		FreeAvailableHandle((NativeValue2*)dispatcher);
+		FreeAvailableHandle((AvailableNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdSubPictureChangeNotify(VLDVDPlayer._CALLBACK_DVDSubPictureChangeNotify_* dispatcher)
 	{
-		FreeSubPictureHandle((NativeValue3*)dispatcher);
+		FreeSubPictureHandle((SubPictureChangeNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdFloatChangeNotify(VLDVDPlayer._CALLBACK_DVDFloatChangeNotify_* dispatcher)
 	{
-		FreeFloatHandle((NativeValue4*)dispatcher);
+		FreeFloatHandle((FloatChangeNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyProgressEvent(VLDVDPlayer._CALLBACK_ProgressEvent_* dispatcher)
 	{
-		FreeProgressHandle((NativeValue5*)dispatcher);
+		FreeProgressHandle((ProgressEventHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyEventHandler(VLDVDPlayer._CALLBACK_EventHandler_* dispatcher)
 	{
-		FreeEventHandlerHandle((NativeValue6*)dispatcher);
+		FreeEventHandlerHandle((EventHandlerHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdDomainChangeNotify(VLDVDPlayer._CALLBACK_DVDDomainChangeNotify_* dispatcher)
 	{
-		FreeDomainChangeHandle((NativeValue7*)dispatcher);
+		FreeDomainChangeHandle((DomainChangeNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdPlayStoppedNotify(VLDVDPlayer._CALLBACK_DVDPlayStoppedNotify_* dispatcher)
 	{
-		FreePlayStoppedHandle((NativeValue8*)dispatcher);
+		FreePlayStoppedHandle((PlayStoppedNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdOptionsChangeNotify(VLDVDPlayer._CALLBACK_DVDOptionsChangeNotify_* dispatcher)
 	{
-		FreeOptionsHandle((NativeValue9*)dispatcher);
+		FreeOptionsHandle((OptionsChangeNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdErrorNotify(VLDVDPlayer._CALLBACK_DVDErrorNotify_* dispatcher)
 	{
-		FreeErrorHandle((NativeValue10*)dispatcher);
+		FreeErrorHandle((ErrorNotifyHandle*)dispatcher);
 	}
 	
 	internal static unsafe void DestroyDvdWarningNotify(VLDVDPlayer._CALLBACK_DVDWarningNotify_* dispatcher)
 	{
-		FreeWarningHandle((NativeValue11*)dispatcher);
+		FreeWarningHandle((WarningNotifyHandle*)dispatcher);
 	}
 	
-	internal static unsafe NativeValue12* CreateSwitchEventHandle(NativeValue12* r, VLQueuedSwitch._EventHandlerBase_ t)
+	internal static unsafe SwitchEventHandle* CreateSwitchEventHandle(SwitchEventHandle* r, VLQueuedSwitch._EventHandlerBase_ t)
 	{
 		*(int*)r = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue12* CopySwitchEventHandle(NativeValue12* s, NativeValue12* r)
+	internal static unsafe SwitchEventHandle* CopySwitchEventHandle(SwitchEventHandle* s, SwitchEventHandle* r)
 	{
 		*(int*)s = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(*(int*)r)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeSwitchEventHandle(NativeValue12* r)
+	internal static unsafe void FreeSwitchEventHandle(SwitchEventHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(*(int*)r)).Free();
 		*(int*)r = 0;
 	}
 	
-	internal static unsafe VLQueuedSwitch._EventHandlerBase_ GetSwitchEventHandler(NativeValue12* r)
+	internal static unsafe VLQueuedSwitch._EventHandlerBase_ GetSwitchEventHandler(SwitchEventHandle* r)
 	{
 		return (VLQueuedSwitch._EventHandlerBase_)GCHandle.FromIntPtr(new IntPtr(*(int*)r)).Target;
 	}
 	
 	internal static unsafe void InvokeSwitchEventHandler(VLQueuedSwitch._CALLBACK_EventHandler_* param0, int P1)
 	{
-		GetSwitchEventHandler((NativeValue12*)param0).Delegate(P1);
+		GetSwitchEventHandler((SwitchEventHandle*)param0).Delegate(P1);
 	}
 	
-	internal static unsafe NativeHandle2* CreateErrorEventHandle(NativeHandle2* r, VLVirtualDub._ErrorEventBase_ t)
+	internal static unsafe ErrorEventHandle* CreateErrorEventHandle(ErrorEventHandle* r, VLVirtualDub._ErrorEventBase_ t)
 	{
 		*(int*)r = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeHandle2* CopyErrorEventHandle(NativeHandle2* s, NativeHandle2* r)
+	internal static unsafe ErrorEventHandle* CopyErrorEventHandle(ErrorEventHandle* s, ErrorEventHandle* r)
 	{
 		*(int*)s = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(*(int*)r)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeErrorEventHandle(NativeHandle2* r)
+	internal static unsafe void FreeErrorEventHandle(ErrorEventHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(*(int*)r)).Free();
 		*(int*)r = 0;
 	}
 	
-	internal static unsafe VLVirtualDub._ErrorEventBase_ GetErrorEvent(NativeHandle2* r)
+	internal static unsafe VLVirtualDub._ErrorEventBase_ GetErrorEvent(ErrorEventHandle* r)
 	{
 		return (VLVirtualDub._ErrorEventBase_)GCHandle.FromIntPtr(new IntPtr(*(int*)r)).Target;
 	}
@@ -158,6 +158,6 @@ partial class Module1
 	/// </summary>
 	internal static unsafe void InvokeErrorEvent(VLVirtualDub._CALLBACK_ErrorEvent_* param0, int P1, string P2, int P3, ref bool P4)
 	{
-		GetErrorEvent((NativeHandle2*)param0).Delegate(P1, P2, P3, ref P4);
+		GetErrorEvent((ErrorEventHandle*)param0).Delegate(P1, P2, P3, ref P4);
 	}
 }

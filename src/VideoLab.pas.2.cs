@@ -57,7 +57,7 @@ partial class Module1
 	/// being freed, so callers pass an empty slot. A null t still yields a valid handle whose Get
 	/// returns null.
 	/// </summary>
-	internal static unsafe NativeValue2* CreateAvailableHandle(NativeValue2* r, VLDVDPlayer._DVDAvailableNotifyBase_ t)
+	internal static unsafe AvailableNotifyHandle* CreateAvailableHandle(AvailableNotifyHandle* r, VLDVDPlayer._DVDAvailableNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
@@ -67,7 +67,7 @@ partial class Module1
 	/// Example: after Create into slot a and Copy from a into slot b, two handles point at one
 	/// callback object. That object stays reachable until both a and b have been passed to Free.
 	/// </summary>
-	internal static unsafe NativeValue2* CopyAvailableHandle(NativeValue2* s, NativeValue2* r)
+	internal static unsafe AvailableNotifyHandle* CopyAvailableHandle(AvailableNotifyHandle* s, AvailableNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
@@ -78,7 +78,7 @@ partial class Module1
 	/// finds zero and throws InvalidOperationException.
 	/// </summary>
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeAvailableHandle(NativeValue2* r)
+	internal static unsafe void FreeAvailableHandle(AvailableNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
@@ -88,7 +88,7 @@ partial class Module1
 	/// Reads the callback back for dispatch; the slot must still hold the handle made by
 	/// CreateAvailableHandle or CopyAvailableHandle.
 	/// </summary>
-	internal static unsafe VLDVDPlayer._DVDAvailableNotifyBase_ GetAvailableNotify(NativeValue2* r)
+	internal static unsafe VLDVDPlayer._DVDAvailableNotifyBase_ GetAvailableNotify(AvailableNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDAvailableNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -97,7 +97,7 @@ partial class Module1
 	/// Each notification kind has its own slot struct, so a handle made for one callback type
 	/// cannot be passed to another kind's Get or Free helper without a compile error. Returns r.
 	/// </summary>
-	internal static unsafe NativeValue3* CreateSubPictureHandle(NativeValue3* r, VLDVDPlayer._DVDSubPictureChangeNotifyBase_ t)
+	internal static unsafe SubPictureChangeNotifyHandle* CreateSubPictureHandle(SubPictureChangeNotifyHandle* r, VLDVDPlayer._DVDSubPictureChangeNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
@@ -106,7 +106,7 @@ partial class Module1
 	/// <summary>
 	/// s receives an independent handle and must be freed separately from r.
 	/// </summary>
-	internal static unsafe NativeValue3* CopySubPictureHandle(NativeValue3* s, NativeValue3* r)
+	internal static unsafe SubPictureChangeNotifyHandle* CopySubPictureHandle(SubPictureChangeNotifyHandle* s, SubPictureChangeNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
@@ -116,7 +116,7 @@ partial class Module1
 	/// Releases only this slot's handle; copies made from it stay valid.
 	/// </summary>
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeSubPictureHandle(NativeValue3* r)
+	internal static unsafe void FreeSubPictureHandle(SubPictureChangeNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
@@ -125,7 +125,7 @@ partial class Module1
 	/// <summary>
 	/// Throws InvalidCastException if the handle's target is not a sub-picture change callback.
 	/// </summary>
-	internal static unsafe VLDVDPlayer._DVDSubPictureChangeNotifyBase_ GetSubPictureChangeNotify(NativeValue3* r)
+	internal static unsafe VLDVDPlayer._DVDSubPictureChangeNotifyBase_ GetSubPictureChangeNotify(SubPictureChangeNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDSubPictureChangeNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -134,26 +134,26 @@ partial class Module1
 	/// Same create rules as the other kinds: pass an empty slot, and later call FreeFloatHandle
 	/// once.
 	/// </summary>
-	internal static unsafe NativeValue4* CreateFloatHandle(NativeValue4* r, VLDVDPlayer._DVDFloatChangeNotifyBase_ t)
+	internal static unsafe FloatChangeNotifyHandle* CreateFloatHandle(FloatChangeNotifyHandle* r, VLDVDPlayer._DVDFloatChangeNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue4* CopyFloatHandle(NativeValue4* s, NativeValue4* r)
+	internal static unsafe FloatChangeNotifyHandle* CopyFloatHandle(FloatChangeNotifyHandle* s, FloatChangeNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeFloatHandle(NativeValue4* r)
+	internal static unsafe void FreeFloatHandle(FloatChangeNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._DVDFloatChangeNotifyBase_ GetFloatChangeNotify(NativeValue4* r)
+	internal static unsafe VLDVDPlayer._DVDFloatChangeNotifyBase_ GetFloatChangeNotify(FloatChangeNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDFloatChangeNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -161,26 +161,26 @@ partial class Module1
 	/// <summary>
 	/// Keeps the progress callback alive until FreeProgressHandle is called on this slot.
 	/// </summary>
-	internal static unsafe NativeValue5* CreateProgressHandle(NativeValue5* r, VLDVDPlayer._ProgressEventBase_ t)
+	internal static unsafe ProgressEventHandle* CreateProgressHandle(ProgressEventHandle* r, VLDVDPlayer._ProgressEventBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue5* CopyProgressHandle(NativeValue5* s, NativeValue5* r)
+	internal static unsafe ProgressEventHandle* CopyProgressHandle(ProgressEventHandle* s, ProgressEventHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeProgressHandle(NativeValue5* r)
+	internal static unsafe void FreeProgressHandle(ProgressEventHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._ProgressEventBase_ GetProgressEvent(NativeValue5* r)
+	internal static unsafe VLDVDPlayer._ProgressEventBase_ GetProgressEvent(ProgressEventHandle* r)
 	{
 		return (VLDVDPlayer._ProgressEventBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -188,26 +188,26 @@ partial class Module1
 	/// <summary>
 	/// The event handler object stays reachable for as long as the handle in r is unfreed.
 	/// </summary>
-	internal static unsafe NativeValue6* CreateEventHandlerHandle(NativeValue6* r, VLDVDPlayer._EventHandlerBase_ t)
+	internal static unsafe EventHandlerHandle* CreateEventHandlerHandle(EventHandlerHandle* r, VLDVDPlayer._EventHandlerBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue6* CopyEventHandlerHandle(NativeValue6* s, NativeValue6* r)
+	internal static unsafe EventHandlerHandle* CopyEventHandlerHandle(EventHandlerHandle* s, EventHandlerHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeEventHandlerHandle(NativeValue6* r)
+	internal static unsafe void FreeEventHandlerHandle(EventHandlerHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._EventHandlerBase_ GetEventHandler(NativeValue6* r)
+	internal static unsafe VLDVDPlayer._EventHandlerBase_ GetEventHandler(EventHandlerHandle* r)
 	{
 		return (VLDVDPlayer._EventHandlerBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -215,26 +215,26 @@ partial class Module1
 	/// <summary>
 	/// Allocates a handle for the domain change callback; the slot is returned for chaining.
 	/// </summary>
-	internal static unsafe NativeValue7* CreateDomainChangeHandle(NativeValue7* r, VLDVDPlayer._DVDDomainChangeNotifyBase_ t)
+	internal static unsafe DomainChangeNotifyHandle* CreateDomainChangeHandle(DomainChangeNotifyHandle* r, VLDVDPlayer._DVDDomainChangeNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue7* CopyDomainChangeHandle(NativeValue7* s, NativeValue7* r)
+	internal static unsafe DomainChangeNotifyHandle* CopyDomainChangeHandle(DomainChangeNotifyHandle* s, DomainChangeNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeDomainChangeHandle(NativeValue7* r)
+	internal static unsafe void FreeDomainChangeHandle(DomainChangeNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._DVDDomainChangeNotifyBase_ GetDomainChangeNotify(NativeValue7* r)
+	internal static unsafe VLDVDPlayer._DVDDomainChangeNotifyBase_ GetDomainChangeNotify(DomainChangeNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDDomainChangeNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -242,26 +242,26 @@ partial class Module1
 	/// <summary>
 	/// Allocates a handle for the play stopped callback; pair it with one FreePlayStoppedHandle.
 	/// </summary>
-	internal static unsafe NativeValue8* CreatePlayStoppedHandle(NativeValue8* r, VLDVDPlayer._DVDPlayStoppedNotifyBase_ t)
+	internal static unsafe PlayStoppedNotifyHandle* CreatePlayStoppedHandle(PlayStoppedNotifyHandle* r, VLDVDPlayer._DVDPlayStoppedNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue8* CopyPlayStoppedHandle(NativeValue8* s, NativeValue8* r)
+	internal static unsafe PlayStoppedNotifyHandle* CopyPlayStoppedHandle(PlayStoppedNotifyHandle* s, PlayStoppedNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreePlayStoppedHandle(NativeValue8* r)
+	internal static unsafe void FreePlayStoppedHandle(PlayStoppedNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._DVDPlayStoppedNotifyBase_ GetPlayStoppedNotify(NativeValue8* r)
+	internal static unsafe VLDVDPlayer._DVDPlayStoppedNotifyBase_ GetPlayStoppedNotify(PlayStoppedNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDPlayStoppedNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -269,26 +269,26 @@ partial class Module1
 	/// <summary>
 	/// Allocates a handle for the options change callback; pair it with one FreeOptionsHandle.
 	/// </summary>
-	internal static unsafe NativeValue9* CreateOptionsHandle(NativeValue9* r, VLDVDPlayer._DVDOptionsChangeNotifyBase_ t)
+	internal static unsafe OptionsChangeNotifyHandle* CreateOptionsHandle(OptionsChangeNotifyHandle* r, VLDVDPlayer._DVDOptionsChangeNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue9* CopyOptionsHandle(NativeValue9* s, NativeValue9* r)
+	internal static unsafe OptionsChangeNotifyHandle* CopyOptionsHandle(OptionsChangeNotifyHandle* s, OptionsChangeNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeOptionsHandle(NativeValue9* r)
+	internal static unsafe void FreeOptionsHandle(OptionsChangeNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._DVDOptionsChangeNotifyBase_ GetOptionsChangeNotify(NativeValue9* r)
+	internal static unsafe VLDVDPlayer._DVDOptionsChangeNotifyBase_ GetOptionsChangeNotify(OptionsChangeNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDOptionsChangeNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -296,26 +296,26 @@ partial class Module1
 	/// <summary>
 	/// Allocates a handle for the error callback; pair it with one FreeErrorHandle.
 	/// </summary>
-	internal static unsafe NativeValue10* CreateErrorHandle(NativeValue10* r, VLDVDPlayer._DVDErrorNotifyBase_ t)
+	internal static unsafe ErrorNotifyHandle* CreateErrorHandle(ErrorNotifyHandle* r, VLDVDPlayer._DVDErrorNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue10* CopyErrorHandle(NativeValue10* s, NativeValue10* r)
+	internal static unsafe ErrorNotifyHandle* CopyErrorHandle(ErrorNotifyHandle* s, ErrorNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
 	}
 	
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeErrorHandle(NativeValue10* r)
+	internal static unsafe void FreeErrorHandle(ErrorNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
 	}
 	
-	internal static unsafe VLDVDPlayer._DVDErrorNotifyBase_ GetErrorNotify(NativeValue10* r)
+	internal static unsafe VLDVDPlayer._DVDErrorNotifyBase_ GetErrorNotify(ErrorNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDErrorNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}
@@ -323,13 +323,13 @@ partial class Module1
 	/// <summary>
 	/// Allocates a handle for the warning callback; pair it with one FreeWarningHandle.
 	/// </summary>
-	internal static unsafe NativeValue11* CreateWarningHandle(NativeValue11* r, VLDVDPlayer._DVDWarningNotifyBase_ t)
+	internal static unsafe WarningNotifyHandle* CreateWarningHandle(WarningNotifyHandle* r, VLDVDPlayer._DVDWarningNotifyBase_ t)
 	{
 		r->gc = (int)((IntPtr)GCHandle.Alloc(t)).ToPointer();
 		return r;
 	}
 	
-	internal static unsafe NativeValue11* CopyWarningHandle(NativeValue11* s, NativeValue11* r)
+	internal static unsafe WarningNotifyHandle* CopyWarningHandle(WarningNotifyHandle* s, WarningNotifyHandle* r)
 	{
 		s->gc = (int)((IntPtr)GCHandle.Alloc(GCHandle.FromIntPtr(new IntPtr(r->gc)).Target)).ToPointer();
 		return s;
@@ -339,7 +339,7 @@ partial class Module1
 	/// Once this runs, the slot reads zero and GetWarningNotify on it throws.
 	/// </summary>
 	[DebuggerStepThrough()]
-	internal static unsafe void FreeWarningHandle(NativeValue11* r)
+	internal static unsafe void FreeWarningHandle(WarningNotifyHandle* r)
 	{
 		GCHandle.FromIntPtr(new IntPtr(r->gc)).Free();
 		r->gc = 0;
@@ -348,7 +348,7 @@ partial class Module1
 	/// <summary>
 	/// Returns the warning callback without affecting the handle's lifetime.
 	/// </summary>
-	internal static unsafe VLDVDPlayer._DVDWarningNotifyBase_ GetWarningNotify(NativeValue11* r)
+	internal static unsafe VLDVDPlayer._DVDWarningNotifyBase_ GetWarningNotify(WarningNotifyHandle* r)
 	{
 		return (VLDVDPlayer._DVDWarningNotifyBase_)GCHandle.FromIntPtr(new IntPtr(r->gc)).Target;
 	}

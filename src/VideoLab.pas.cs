@@ -13,64 +13,64 @@ unsafe partial struct IntegerNotifyHandle
 	public int gc;
 }
 
-unsafe partial struct NativeValue2
+unsafe partial struct AvailableNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue3
+unsafe partial struct SubPictureChangeNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue4
+unsafe partial struct FloatChangeNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue5
+unsafe partial struct ProgressEventHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue6
+unsafe partial struct EventHandlerHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue7
+unsafe partial struct DomainChangeNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue8
+unsafe partial struct PlayStoppedNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue9
+unsafe partial struct OptionsChangeNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue10
+unsafe partial struct ErrorNotifyHandle
 {
 	public int gc;
 }
 
-unsafe partial struct NativeValue11
-{
-	public int gc;
-}
-
-[StructLayout(LayoutKind.Sequential)]
-struct NativeHandle
+unsafe partial struct WarningNotifyHandle
 {
 	public int gc;
 }
 
 [StructLayout(LayoutKind.Sequential)]
-struct EmptyNativeHandle
+struct ChangeNotifyHandle
+{
+	public int gc;
+}
+
+[StructLayout(LayoutKind.Sequential)]
+struct EmptyHandle
 {
 	public int gc;
 }

@@ -59,17 +59,17 @@ public class StartTests
 	public unsafe void ACopiedSlotOutlivesItsFreedOriginalAndASecondFreeThrows()
 	{
 		var handler = new Available();
-		NativeValue2 original, copy;
+		AvailableNotifyHandle original, copy;
 		Module1.CreateAvailableHandle(&original, handler);
-		NativeValue2.CopyConstruct(&copy, &original);
+		AvailableNotifyHandle.CopyConstruct(&copy, &original);
 		Module1.FreeAvailableHandle(&original);
 		Assert.Same(handler, Module1.GetAvailableNotify(&copy));
-		NativeValue2 freed = original;
+		AvailableNotifyHandle freed = original;
 		Assert.Throws<InvalidOperationException>(() => FreeAvailable(freed));
 		Module1.FreeAvailableHandle(&copy);
 	}
 
-	static unsafe void FreeAvailable(NativeValue2 slot)
+	static unsafe void FreeAvailable(AvailableNotifyHandle slot)
 	{
 		Module1.FreeAvailableHandle(&slot);
 	}

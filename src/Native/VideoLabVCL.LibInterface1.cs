@@ -104,14 +104,14 @@ namespace Ixvotix.VideoLab.Native
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct NativeHandle2
+internal struct ErrorEventHandle
 {
-	public static unsafe void CopyFrom(NativeHandle2* Target, NativeHandle2* Source)
+	public static unsafe void CopyFrom(ErrorEventHandle* Target, ErrorEventHandle* Source)
 	{
 		Module1.CopyErrorEventHandle(Target, Source);
 	}
 
-	public static unsafe void Destroy(NativeHandle2* Target)
+	public static unsafe void Destroy(ErrorEventHandle* Target)
 	{
 		Module1.FreeErrorEventHandle(Target);
 	}

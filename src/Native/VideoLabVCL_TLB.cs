@@ -28,16 +28,16 @@ internal partial struct IntegerNotifyHandle
 [NativeCppClass]
 [MiscellaneousBits(65)]
 [DebugInfoInPDB]
-internal partial struct NativeValue2
+internal partial struct AvailableNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue2* r, NativeValue2* s)
+	public unsafe static void CopyConstruct(AvailableNotifyHandle* r, AvailableNotifyHandle* s)
 	{
 		Module1.CopyAvailableHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue2* r)
+	public unsafe static void DefaultConstruct(AvailableNotifyHandle* r)
 	{
 		Module1.CreateAvailableHandle(r, null);
 	}
@@ -47,16 +47,16 @@ internal partial struct NativeValue2
 [NativeCppClass]
 [MiscellaneousBits(65)]
 [StructLayout(LayoutKind.Sequential, Size=4)]
-internal partial struct NativeValue3
+internal partial struct SubPictureChangeNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue3* r, NativeValue3* s)
+	public unsafe static void CopyConstruct(SubPictureChangeNotifyHandle* r, SubPictureChangeNotifyHandle* s)
 	{
 		Module1.CopySubPictureHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue3* r)
+	public unsafe static void DefaultConstruct(SubPictureChangeNotifyHandle* r)
 	{
 		Module1.CreateSubPictureHandle(r, null);
 	}
@@ -66,16 +66,16 @@ internal partial struct NativeValue3
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [MiscellaneousBits(65)]
 [DebugInfoInPDB]
-internal partial struct NativeValue4
+internal partial struct FloatChangeNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue4* r, NativeValue4* s)
+	public unsafe static void CopyConstruct(FloatChangeNotifyHandle* r, FloatChangeNotifyHandle* s)
 	{
 		Module1.CopyFloatHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue4* r)
+	public unsafe static void DefaultConstruct(FloatChangeNotifyHandle* r)
 	{
 		Module1.CreateFloatHandle(r, null);
 	}
@@ -85,16 +85,16 @@ internal partial struct NativeValue4
 [DebugInfoInPDB]
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [NativeCppClass]
-internal partial struct NativeValue5
+internal partial struct ProgressEventHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue5* r, NativeValue5* s)
+	public unsafe static void CopyConstruct(ProgressEventHandle* r, ProgressEventHandle* s)
 	{
 		Module1.CopyProgressHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue5* r)
+	public unsafe static void DefaultConstruct(ProgressEventHandle* r)
 	{
 		Module1.CreateProgressHandle(r, null);
 	}
@@ -104,16 +104,16 @@ internal partial struct NativeValue5
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [MiscellaneousBits(65)]
 [NativeCppClass]
-internal partial struct NativeValue6
+internal partial struct EventHandlerHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue6* r, NativeValue6* s)
+	public unsafe static void CopyConstruct(EventHandlerHandle* r, EventHandlerHandle* s)
 	{
 		Module1.CopyEventHandlerHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue6* r)
+	public unsafe static void DefaultConstruct(EventHandlerHandle* r)
 	{
 		Module1.CreateEventHandlerHandle(r, null);
 	}
@@ -123,16 +123,16 @@ internal partial struct NativeValue6
 [DebugInfoInPDB]
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [MiscellaneousBits(65)]
-internal partial struct NativeValue7
+internal partial struct DomainChangeNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue7* r, NativeValue7* s)
+	public unsafe static void CopyConstruct(DomainChangeNotifyHandle* r, DomainChangeNotifyHandle* s)
 	{
 		Module1.CopyDomainChangeHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue7* r)
+	public unsafe static void DefaultConstruct(DomainChangeNotifyHandle* r)
 	{
 		Module1.CreateDomainChangeHandle(r, null);
 	}
@@ -142,16 +142,16 @@ internal partial struct NativeValue7
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
 [StructLayout(LayoutKind.Sequential, Size=4)]
-internal partial struct NativeValue8
+internal partial struct PlayStoppedNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue8* r, NativeValue8* s)
+	public unsafe static void CopyConstruct(PlayStoppedNotifyHandle* r, PlayStoppedNotifyHandle* s)
 	{
 		Module1.CopyPlayStoppedHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue8* r)
+	public unsafe static void DefaultConstruct(PlayStoppedNotifyHandle* r)
 	{
 		Module1.CreatePlayStoppedHandle(r, null);
 	}
@@ -161,16 +161,16 @@ internal partial struct NativeValue8
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
 [StructLayout(LayoutKind.Sequential, Size=4)]
-internal partial struct NativeValue9
+internal partial struct OptionsChangeNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue9* r, NativeValue9* s)
+	public unsafe static void CopyConstruct(OptionsChangeNotifyHandle* r, OptionsChangeNotifyHandle* s)
 	{
 		Module1.CopyOptionsHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue9* r)
+	public unsafe static void DefaultConstruct(OptionsChangeNotifyHandle* r)
 	{
 		Module1.CreateOptionsHandle(r, null);
 	}
@@ -180,16 +180,16 @@ internal partial struct NativeValue9
 [StructLayout(LayoutKind.Sequential, Size=4)]
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
-internal partial struct NativeValue10
+internal partial struct ErrorNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue10* r, NativeValue10* s)
+	public unsafe static void CopyConstruct(ErrorNotifyHandle* r, ErrorNotifyHandle* s)
 	{
 		Module1.CopyErrorHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue10* r)
+	public unsafe static void DefaultConstruct(ErrorNotifyHandle* r)
 	{
 		Module1.CreateErrorHandle(r, null);
 	}
@@ -199,16 +199,16 @@ internal partial struct NativeValue10
 [DebugInfoInPDB]
 [MiscellaneousBits(65)]
 [NativeCppClass]
-internal partial struct NativeValue11
+internal partial struct WarningNotifyHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue11* r, NativeValue11* s)
+	public unsafe static void CopyConstruct(WarningNotifyHandle* r, WarningNotifyHandle* s)
 	{
 		Module1.CopyWarningHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue11* r)
+	public unsafe static void DefaultConstruct(WarningNotifyHandle* r)
 	{
 		Module1.CreateWarningHandle(r, null);
 	}

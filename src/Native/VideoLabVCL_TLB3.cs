@@ -8,16 +8,16 @@ using System.Runtime.InteropServices;
 [NativeCppClass]
 [MiscellaneousBits(65)]
 [DebugInfoInPDB]
-internal struct NativeValue12
+internal struct SwitchEventHandle
 {
 	[SpecialName]
-	public unsafe static void CopyConstruct(NativeValue12* r, NativeValue12* s)
+	public unsafe static void CopyConstruct(SwitchEventHandle* r, SwitchEventHandle* s)
 	{
 		Module1.CopySwitchEventHandle(r, s);
 	}
 
 	[SpecialName]
-	public unsafe static void DefaultConstruct(NativeValue12* r)
+	public unsafe static void DefaultConstruct(SwitchEventHandle* r)
 	{
 		Module1.CreateSwitchEventHandle(r, null);
 	}

@@ -17,7 +17,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDChangeNotify_* Create(_DVDChangeNotifyBase_ target)
 		{
 			_CALLBACK_DVDChangeNotify_* dispatcher = (_CALLBACK_DVDChangeNotify_*)Module1.NewDispatcher();
-			Module1.AllocChangeNotifyHandle((NativeHandle*)dispatcher, target);
+			Module1.AllocChangeNotifyHandle((ChangeNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -45,7 +45,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDAvailableNotify_* Create(_DVDAvailableNotifyBase_ target)
 		{
 			_CALLBACK_DVDAvailableNotify_* dispatcher = (_CALLBACK_DVDAvailableNotify_*)Module1.NewDispatcher();
-			Module1.CreateAvailableHandle((NativeValue2*)dispatcher, target);
+			Module1.CreateAvailableHandle((AvailableNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -59,7 +59,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDSubPictureChangeNotify_* Create(_DVDSubPictureChangeNotifyBase_ target)
 		{
 			_CALLBACK_DVDSubPictureChangeNotify_* dispatcher = (_CALLBACK_DVDSubPictureChangeNotify_*)Module1.NewDispatcher();
-			Module1.CreateSubPictureHandle((NativeValue3*)dispatcher, target);
+			Module1.CreateSubPictureHandle((SubPictureChangeNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -73,7 +73,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDFloatChangeNotify_* Create(_DVDFloatChangeNotifyBase_ target)
 		{
 			_CALLBACK_DVDFloatChangeNotify_* dispatcher = (_CALLBACK_DVDFloatChangeNotify_*)Module1.NewDispatcher();
-			Module1.CreateFloatHandle((NativeValue4*)dispatcher, target);
+			Module1.CreateFloatHandle((FloatChangeNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -87,7 +87,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_ProgressEvent_* Create(_ProgressEventBase_ target)
 		{
 			_CALLBACK_ProgressEvent_* dispatcher = (_CALLBACK_ProgressEvent_*)Module1.NewDispatcher();
-			Module1.CreateProgressHandle((NativeValue5*)dispatcher, target);
+			Module1.CreateProgressHandle((ProgressEventHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -101,7 +101,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_EventHandler_* Create(_EventHandlerBase_ target)
 		{
 			_CALLBACK_EventHandler_* dispatcher = (_CALLBACK_EventHandler_*)Module1.NewDispatcher();
-			Module1.CreateEventHandlerHandle((NativeValue6*)dispatcher, target);
+			Module1.CreateEventHandlerHandle((EventHandlerHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -115,7 +115,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDDomainChangeNotify_* Create(_DVDDomainChangeNotifyBase_ target)
 		{
 			_CALLBACK_DVDDomainChangeNotify_* dispatcher = (_CALLBACK_DVDDomainChangeNotify_*)Module1.NewDispatcher();
-			Module1.CreateDomainChangeHandle((NativeValue7*)dispatcher, target);
+			Module1.CreateDomainChangeHandle((DomainChangeNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -129,7 +129,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDPlayStoppedNotify_* Create(_DVDPlayStoppedNotifyBase_ target)
 		{
 			_CALLBACK_DVDPlayStoppedNotify_* dispatcher = (_CALLBACK_DVDPlayStoppedNotify_*)Module1.NewDispatcher();
-			Module1.CreatePlayStoppedHandle((NativeValue8*)dispatcher, target);
+			Module1.CreatePlayStoppedHandle((PlayStoppedNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -143,7 +143,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDOptionsChangeNotify_* Create(_DVDOptionsChangeNotifyBase_ target)
 		{
 			_CALLBACK_DVDOptionsChangeNotify_* dispatcher = (_CALLBACK_DVDOptionsChangeNotify_*)Module1.NewDispatcher();
-			Module1.CreateOptionsHandle((NativeValue9*)dispatcher, target);
+			Module1.CreateOptionsHandle((OptionsChangeNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -157,7 +157,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDErrorNotify_* Create(_DVDErrorNotifyBase_ target)
 		{
 			_CALLBACK_DVDErrorNotify_* dispatcher = (_CALLBACK_DVDErrorNotify_*)Module1.NewDispatcher();
-			Module1.CreateErrorHandle((NativeValue10*)dispatcher, target);
+			Module1.CreateErrorHandle((ErrorNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -171,7 +171,7 @@ namespace Ixvotix.VideoLab.Native.VLDVDPlayer
 		public static _CALLBACK_DVDWarningNotify_* Create(_DVDWarningNotifyBase_ target)
 		{
 			_CALLBACK_DVDWarningNotify_* dispatcher = (_CALLBACK_DVDWarningNotify_*)Module1.NewDispatcher();
-			Module1.CreateWarningHandle((NativeValue11*)dispatcher, target);
+			Module1.CreateWarningHandle((WarningNotifyHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}

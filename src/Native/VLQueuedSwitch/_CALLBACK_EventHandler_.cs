@@ -14,7 +14,7 @@ namespace Ixvotix.VideoLab.Native.VLQueuedSwitch
 		public static _CALLBACK_EventHandler_* Create(_EventHandlerBase_ target)
 		{
 			_CALLBACK_EventHandler_* dispatcher = (_CALLBACK_EventHandler_*)Module1.NewDispatcher();
-			Module1.CreateSwitchEventHandle((NativeValue12*)dispatcher, target);
+			Module1.CreateSwitchEventHandle((SwitchEventHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -26,7 +26,7 @@ namespace Ixvotix.VideoLab.Native.VLQueuedSwitch
 		/// </summary>
 		internal static unsafe void __delete(_CALLBACK_EventHandler_* dispatcher)
 		{
-			Module1.FreeSwitchEventHandle((NativeValue12*)dispatcher);
+			Module1.FreeSwitchEventHandle((SwitchEventHandle*)dispatcher);
 			Module1.delete(dispatcher);
 		}
 	}

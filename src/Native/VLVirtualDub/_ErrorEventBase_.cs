@@ -17,7 +17,7 @@ namespace Ixvotix.VideoLab.Native.VLVirtualDub
 		public static _CALLBACK_ErrorEvent_* Create(_ErrorEventBase_ target)
 		{
 			_CALLBACK_ErrorEvent_* dispatcher = (_CALLBACK_ErrorEvent_*)Module1.NewDispatcher();
-			Module1.CreateErrorEventHandle((NativeHandle2*)dispatcher, target);
+			Module1.CreateErrorEventHandle((ErrorEventHandle*)dispatcher, target);
 			return dispatcher;
 		}
 	}
@@ -29,7 +29,7 @@ namespace Ixvotix.VideoLab.Native.VLVirtualDub
 		/// </summary>
 		static unsafe void DeleteDispatcher(_CALLBACK_ErrorEvent_* dispatcher)
 		{
-			Module1.FreeErrorEventHandle((NativeHandle2*)dispatcher);
+			Module1.FreeErrorEventHandle((ErrorEventHandle*)dispatcher);
 			Module1.delete(dispatcher);
 		}
 	}
