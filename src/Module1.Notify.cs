@@ -1,8 +1,8 @@
 /*
  * The notification dispatchers' memory and native entries; the Destroy halves of the Release
- * methods in Module1.2.cs, which free a dispatcher's slot handle; and the slots of the queued
+ * methods in Module1.Dvd.cs, which free a dispatcher's slot handle; and the slots of the queued
  * switch's and the plug-in host's events, kept by the same rules as the DVD player's slots in
- * VideoLab.pas.2.cs.
+ * Module1.NotifyHandles.cs.
  */
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 /*
  * The native entry points of the DirectShow input and output classes and the DMO effect that
- * Native/VideoLab.Native.cs calls.
+ * Native/Wrappers.ColorSplit-DSVideoOut.cs calls.
  */
 using System.Runtime.InteropServices;
 

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the maker's BasicGraphics, SignalLab and VideoLab libraries, whose namespaces
- * Native/Ixvotix.VideoLab.Native.cs imports: only VideoFormat, which TVLChangeFormat takes, and
- * a marker for each namespace that has nothing else here.
+ * Native/Wrappers.ApplyAlpha-ColorMerge.cs imports: only VideoFormat, which TVLChangeFormat
+ * takes, and a marker for each namespace that has nothing else here.
  */
 namespace BasicGraphics
 {

@@ -1,36 +1,55 @@
 /*
- * The plug-in host's error event dispatcher: native memory whose first int is the handle slot that
- * Module1.InvokeErrorEvent reads, and the other half of _ErrorEventBase_, which deletes it. A
- * derived _ErrorEventBase_ makes one with Create(this) and hooks it with
- * Vcl.Native.Access.VCL_SetMethodProperty(handle, name, Code, _m_Dispatcher).
+ * Stores the owner and a native dispatcher pointer; ClearReff unhooks the named event from a
+ * handle and frees and nulls the dispatcher, while Dispose frees it without nulling.
  */
-using System.Runtime.InteropServices;
+#pragma warning disable 0109
+using System;
 
 namespace Ixvotix.VideoLab.Native.VLVirtualDub
 {
-	public unsafe struct _CALLBACK_ErrorEvent_
+	public abstract partial class _ErrorEventBase_ : IDisposable
 	{
-		delegate void Invoker(_CALLBACK_ErrorEvent_* dispatcher, int P1, [MarshalAs(UnmanagedType.LPStr)] string P2, int P3, [MarshalAs(UnmanagedType.U1)] ref bool P4);
-
-		public static readonly void* Code = Module1.EntryPointOf(new Invoker(Module1.InvokeErrorEvent));
-
-		public static _CALLBACK_ErrorEvent_* Create(_ErrorEventBase_ target)
+		protected object mOwner;
+		protected unsafe _CALLBACK_ErrorEvent_* _m_Dispatcher = null;
+		public abstract void Delegate(int P1, string P2, int P3, ref bool P4);
+		public _ErrorEventBase_( object aOwner ) 
 		{
-			_CALLBACK_ErrorEvent_* dispatcher = (_CALLBACK_ErrorEvent_*)Module1.NewDispatcher();
-			Module1.CreateErrorEventHandle((ErrorEventHandle*)dispatcher, target);
-			return dispatcher;
+			mOwner = aOwner;
 		}
-	}
 
-	public abstract partial class _ErrorEventBase_
-	{
-		/// <summary>
-		/// Destroys the dispatcher, freeing its slot's handle, and deletes its memory.
-		/// </summary>
-		static unsafe void DeleteDispatcher(_CALLBACK_ErrorEvent_* dispatcher)
+		unsafe void ReleaseDispatcher()
 		{
-			Module1.FreeErrorEventHandle((ErrorEventHandle*)dispatcher);
-			Module1.delete(dispatcher);
+			if( _m_Dispatcher != null )
+
+				DeleteDispatcher( _m_Dispatcher );
+
+			_m_Dispatcher = null;
+		}
+
+		public void ClearReff( int aHandle, string aEventName )
+		{
+			unsafe {
+				// A zero handle skips the unhook, but the dispatcher is still freed.
+				if( aHandle != 0 )
+					Vcl.Native.Access.VCL_SetMethodProperty( aHandle, aEventName, null, null );
+				if( _m_Dispatcher != null )
+					DeleteDispatcher( _m_Dispatcher );
+
+			}
+			unsafe {
+				// Nulling here makes a later Dispose skip DeleteDispatcher.
+				_m_Dispatcher = null;
+			}
+		}
+		protected virtual void Dispose( bool aDisposing )
+		{
+			if( aDisposing )
+				ReleaseDispatcher();
+		}
+		public void Dispose()
+		{
+			Dispose( true );
+			GC.SuppressFinalize( this );
 		}
 	}
 }
