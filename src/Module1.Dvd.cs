@@ -23,10 +23,10 @@ internal partial class Module1
     int return_value;
     // Zero is the only value treated as not found. Any other result, whatever its sign, ends the
     // search at this level.
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -54,10 +54,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdBasicListFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -81,10 +81,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdStringsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -107,10 +107,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdTextLanguageFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -132,10 +132,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdTextLanguagesFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -157,10 +157,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdTextFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -182,10 +182,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdButtonsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -207,10 +207,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdBasicDefaultItemFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -230,10 +230,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdDefaultLanguageFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -255,10 +255,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdDefaultMenuLanguageFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -278,10 +278,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdMenuLanguagesFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -301,10 +301,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdMenuFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -324,10 +324,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdKaraokeModeSettingsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -349,10 +349,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdParentalLevelFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -373,10 +373,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdParentalLevelCountryFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -398,10 +398,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdParentalLevelSettingsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -422,10 +422,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdDefaultAudioLanguageFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -444,10 +444,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdDefaultSubPictureLanguageFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -468,10 +468,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdSubPictureStreamFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -491,10 +491,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdSubPictureStreamsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -515,10 +515,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdSubPictureEnabledFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -538,10 +538,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdSubPictureFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -561,10 +561,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdPreferredDisplayModeSettingsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -585,10 +585,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdAngleFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -607,10 +607,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdVideoFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -630,10 +630,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdAudioStreamFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -652,10 +652,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdAudioStreamsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -675,10 +675,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdAudioFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -698,10 +698,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdChapterFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -720,10 +720,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdChaptersFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -743,10 +743,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdTitleFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -765,10 +765,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdTitlesFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -787,10 +787,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdVolumeFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -809,10 +809,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdStillsFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -833,10 +833,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdVideoPreviewFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
@@ -857,10 +857,10 @@ internal partial class Module1
   internal static unsafe int ResolveDvdPlayerFunction( sbyte *function_name )
   {
     int return_value;
-    int pi_1 = VCL_GetFunction(GetPackageInstance(), (sbyte*)function_name);
-    if(pi_1 != 0)
+    int found = VCL_GetFunction(GetPackageInstance(), function_name);
+    if(found != 0)
     {
-      return_value = pi_1;
+      return_value = found;
     }
     else
     {
