@@ -3,86 +3,40 @@ internal partial class Module1 {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool IsInDllMain()
         {
-            int result;
-            if (__native_dllmain_reason == uint.MaxValue)
-            {
-                result = 0;
-            }
-            else
-            {
-                result = 1;
-            }
-            return (byte)result != 0;
+            return __native_dllmain_reason != uint.MaxValue;
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool IsInProcessAttach()
         {
-            return ((byte)((__native_dllmain_reason == 1u) ? 1 : 0)) != 0;
+            return __native_dllmain_reason == 1u;
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool IsInProcessDetach()
         {
-            return ((byte)((__native_dllmain_reason == 0u) ? 1 : 0)) != 0;
+            return __native_dllmain_reason == 0u;
         }
 
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool IsInVcclrit()
         {
-            int result;
-            if (__native_vcclrit_reason == uint.MaxValue)
-            {
-                result = 0;
-            }
-            else
-            {
-                result = 1;
-            }
-            return (byte)result != 0;
+            return __native_vcclrit_reason != uint.MaxValue;
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool CanInitializeManagedCode()
         {
-            int inDllMain;
             if (__native_dllmain_reason == uint.MaxValue)
             {
-                inDllMain = 0;
+                return true;
             }
-            else
-            {
-                inDllMain = 1;
-            }
-            if ((inDllMain == 0))
+            if (__native_vcclrit_reason != uint.MaxValue)
             {
                 return true;
             }
-            int inVcclrit;
-            if (__native_vcclrit_reason == uint.MaxValue)
-            {
-                inVcclrit = 0;
-            }
-            else
-            {
-                inVcclrit = 1;
-            }
-            if ((inVcclrit != 0))
-            {
-                return true;
-            }
-            int result;
-            if (((((byte)((__native_dllmain_reason == 1u) ? 1 : 0)) == 0)
-                        && ((byte)((__native_dllmain_reason == 0u) ? 1 : 0)) == 0))
-            {
-                result = 1;
-            }
-            else
-            {
-                result = 0;
-            }
-            return (byte)result != 0;
+            return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
         }
         
         unsafe internal static int KeepAliveCallback(void* cookie)
@@ -94,18 +48,9 @@ internal partial class Module1 {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool NeedsNativeInitialization()
         {
-            int result;
-            if ((HasProcessInitializers() && ! (ProcessPartDone))
-                        || (HasNativePart() && ! (NativePartDone)
-                        && ((int)(__native_startup_state) == 0)))
-            {
-                result = 1;
-            }
-            else
-            {
-                result = 0;
-            }
-            return (byte)result != 0;
+            return (HasProcessInitializers() && !ProcessPartDone)
+                        || (HasNativePart() && !NativePartDone
+                        && __native_startup_state == 0);
         }
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -315,16 +260,7 @@ internal partial class Module1 {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         internal static bool HasLock()
         {
-            int result;
-            if (GetLockObject() == null)
-            {
-                result = 0;
-            }
-            else
-            {
-                result = 1;
-            }
-            return (byte)result != 0;
+            return GetLockObject() != null;
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
