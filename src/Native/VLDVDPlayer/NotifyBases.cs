@@ -34,15 +34,10 @@ public abstract class _DVDChangeNotifyBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_DVDChangeNotify_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseDvdChangeNotify((_CALLBACK_DVDChangeNotify_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseDvdChangeNotify(_m_Dispatcher, 1);
 				// Nulling after the release is what stops a second release: ClearReff followed by
 				// Dispose calls ReleaseDvdChangeNotify once, because Dispose then sees null.
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -68,13 +63,8 @@ public abstract class _DVDChangeNotifyBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_DVDChangeNotify_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseDvdChangeNotify((_CALLBACK_DVDChangeNotify_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseDvdChangeNotify(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	/// <summary>
@@ -106,13 +96,8 @@ public abstract class _DVDIntegerChangeNotifyBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_DVDIntegerChangeNotify_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseDvdIntegerChangeNotify((_CALLBACK_DVDIntegerChangeNotify_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseDvdIntegerChangeNotify(_m_Dispatcher, 1);
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -130,13 +115,8 @@ public abstract class _DVDIntegerChangeNotifyBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_DVDIntegerChangeNotify_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseDvdIntegerChangeNotify((_CALLBACK_DVDIntegerChangeNotify_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseDvdIntegerChangeNotify(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	protected object mOwner;
@@ -164,13 +144,8 @@ public abstract class _DVDAvailableNotifyBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_DVDAvailableNotify_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseDvdAvailableNotify((_CALLBACK_DVDAvailableNotify_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseDvdAvailableNotify(_m_Dispatcher, 1);
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -188,13 +163,8 @@ public abstract class _DVDAvailableNotifyBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_DVDAvailableNotify_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseDvdAvailableNotify((_CALLBACK_DVDAvailableNotify_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseDvdAvailableNotify(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	protected object mOwner;
@@ -223,13 +193,8 @@ public abstract class _DVDSubPictureChangeNotifyBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_DVDSubPictureChangeNotify_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseDvdSubPictureChangeNotify((_CALLBACK_DVDSubPictureChangeNotify_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseDvdSubPictureChangeNotify(_m_Dispatcher, 1);
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -247,13 +212,8 @@ public abstract class _DVDSubPictureChangeNotifyBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_DVDSubPictureChangeNotify_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseDvdSubPictureChangeNotify((_CALLBACK_DVDSubPictureChangeNotify_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseDvdSubPictureChangeNotify(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	protected object mOwner;
@@ -278,13 +238,8 @@ public abstract class _DVDFloatChangeNotifyBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_DVDFloatChangeNotify_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseDvdFloatChangeNotify((_CALLBACK_DVDFloatChangeNotify_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseDvdFloatChangeNotify(_m_Dispatcher, 1);
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -302,13 +257,8 @@ public abstract class _DVDFloatChangeNotifyBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_DVDFloatChangeNotify_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseDvdFloatChangeNotify((_CALLBACK_DVDFloatChangeNotify_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseDvdFloatChangeNotify(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	protected object mOwner;
@@ -337,13 +287,8 @@ public abstract class _ProgressEventBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_ProgressEvent_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseProgressEvent((_CALLBACK_ProgressEvent_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseProgressEvent(_m_Dispatcher, 1);
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -361,13 +306,8 @@ public abstract class _ProgressEventBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_ProgressEvent_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseProgressEvent((_CALLBACK_ProgressEvent_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseProgressEvent(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	protected object mOwner;
@@ -396,13 +336,8 @@ public abstract class _EventHandlerBase_ : IDisposable
 			{
 				if(_m_Dispatcher != null)
 				{
-				{
-				{
-				_CALLBACK_EventHandler_ * __mtest = _m_Dispatcher;
-				global::Module1.ReleaseEventHandler((_CALLBACK_EventHandler_ *)(__mtest), (uint)(1));
-				}
+				global::Module1.ReleaseEventHandler(_m_Dispatcher, 1);
 				_m_Dispatcher = null;
-				}
 				}
 			}
 		}
@@ -420,13 +355,8 @@ public abstract class _EventHandlerBase_ : IDisposable
 		}
 		if(_m_Dispatcher != null)
 		{
-		{
-		{
-		_CALLBACK_EventHandler_ * __mtest = _m_Dispatcher;
-		global::Module1.ReleaseEventHandler((_CALLBACK_EventHandler_ *)(__mtest), (uint)(1));
-		}
+		global::Module1.ReleaseEventHandler(_m_Dispatcher, 1);
 		_m_Dispatcher = null;
-		}
 		}
 	}
 	protected object mOwner;
