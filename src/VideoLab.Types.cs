@@ -669,8 +669,8 @@ public struct DVDKaraokeAttributes
 			Duet = *(byte*)(((byte*)pResult) + 2) != 0;
 			ChannelAssignment = (DVDKaraokeAssignment)(*(int*)(((byte*)pResult) + 4));
 			ChannelContents = new ushort[Vcl.Native.Access.VCL_Get_ArrayCount( *(int*)(((byte*)pResult) + 8))];
-			for(int __fori = 0; __fori < ChannelContents.Length; ++ __fori)
-			ChannelContents[__fori] = *(ushort*)(uint)((*(int*)(((byte*)pResult) + 8)) + __fori * (2));
+			for(int i = 0; i < ChannelContents.Length; ++i)
+			ChannelContents[i] = *(ushort*)(uint)((*(int*)(((byte*)pResult) + 8)) + i * 2);
 		}
 	}
 }
