@@ -23,12 +23,12 @@ public abstract class _DVDChangeNotifyBase_ : IDisposable
 	/// </summary>
 	protected unsafe _CALLBACK_DVDChangeNotify_ * _m_Dispatcher;
 	/// <summary>
-	/// Only the r == true path releases the dispatcher; a call with false leaves both the pointer
-	/// and the native object untouched.
+	/// Only a call with aDisposing true releases the dispatcher; a call with false leaves both the
+	/// pointer and the native object untouched.
 	/// </summary>
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
@@ -88,9 +88,9 @@ public abstract class _DVDChangeNotifyBase_ : IDisposable
 public abstract class _DVDIntegerChangeNotifyBase_ : IDisposable
 {
 	protected unsafe _CALLBACK_DVDIntegerChangeNotify_ * _m_Dispatcher;
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
@@ -136,9 +136,9 @@ public abstract class _DVDIntegerChangeNotifyBase_ : IDisposable
 public abstract class _DVDAvailableNotifyBase_ : IDisposable
 {
 	protected unsafe _CALLBACK_DVDAvailableNotify_ * _m_Dispatcher;
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
@@ -185,9 +185,9 @@ public abstract class _DVDAvailableNotifyBase_ : IDisposable
 public abstract class _DVDSubPictureChangeNotifyBase_ : IDisposable
 {
 	protected unsafe _CALLBACK_DVDSubPictureChangeNotify_ * _m_Dispatcher;
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
@@ -230,9 +230,9 @@ public abstract class _DVDSubPictureChangeNotifyBase_ : IDisposable
 public abstract class _DVDFloatChangeNotifyBase_ : IDisposable
 {
 	protected unsafe _CALLBACK_DVDFloatChangeNotify_ * _m_Dispatcher;
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
@@ -279,9 +279,9 @@ public abstract class _DVDFloatChangeNotifyBase_ : IDisposable
 public abstract class _ProgressEventBase_ : IDisposable
 {
 	protected unsafe _CALLBACK_ProgressEvent_ * _m_Dispatcher;
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
@@ -328,9 +328,9 @@ public abstract class _ProgressEventBase_ : IDisposable
 public abstract class _EventHandlerBase_ : IDisposable
 {
 	protected unsafe _CALLBACK_EventHandler_ * _m_Dispatcher;
-	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean r)
+	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean aDisposing)
 	{
-		if(r)
+		if(aDisposing)
 		{
 			unsafe
 			{
